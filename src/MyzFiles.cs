@@ -172,7 +172,7 @@ namespace MyFramework
 						// ADDITIONAL EXECUTION
 						// UPDATE FILE-OBJECTS BEFORE ERRORRESTART So that PROGRAMSETTINGS
 						// WILL BE UPDATED WITH LATEST VERSIONS/VALUES
-						SetObjects_BeforeErrorRestart();
+						SetObjects_BeforeErrorRestart(TempFileAccess);
 					}
 					else if (System.IO.File.Exists(FilePath) & !System.IO.File.Exists(MyzSettings.ProgramSettingsFilePath))
 					{
@@ -234,16 +234,16 @@ namespace MyFramework
 			// ***********************************
 			// SET OBJECTS FOR ERROR RESTART
 			// BEFORE
-			private void SetObjects_BeforeErrorRestart()  // ------------ EVENT -- SetObjects_BeforeErrorRestart
+			private void SetObjects_BeforeErrorRestart(MyzFileAccess SettingsFile)  // ------------ EVENT -- SetObjects_BeforeErrorRestart
 			{
 				// On an upgrade, the old settings file keeps its own key. Copying KeyEnabled and
 				// KeyValue here keeps the new security file matching it. A value other than "True"
 				// counts as disabled.
-				if (MyzFiles.ProgramSettings.ThisFile.ReadObjectItemValue(KeyFile.ObjectName, "KeyEnabled") == "True") KeyFile.KeyEnabled = true;
+				if (SettingsFile.ReadObjectItemValue(KeyFile.ObjectName, "KeyEnabled") == "True") KeyFile.KeyEnabled = true;
 				else KeyFile.KeyEnabled = false;
 				// Convert.ToInt32 returns 0 for null and throws on text that is not a number. A
 				// throw here lands in the constructor's catch, which rebuilds this file.
-				KeyFile.KeyValue = Convert.ToInt32(MyzFiles.ProgramSettings.ThisFile.ReadObjectItemValue(KeyFile.ObjectName, "KeyValue"));
+				KeyFile.KeyValue = Convert.ToInt32(SettingsFile.ReadObjectItemValue(KeyFile.ObjectName, "KeyValue"));
 			}  // ------------ EVENT -- SetObjects_BeforeErrorRestart
 			#endregion
 			
