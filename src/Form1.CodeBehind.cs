@@ -20,6 +20,11 @@ namespace MyFramework
 		// USE: Runs before the main window is shown
 		public void FormStart()  // ------------ EVENT -- FormStart
 		{
+			// Data objects first: the work objects compute from them, and the form objects read
+			// both and wire the events.
+			ThisDataObjects.InitializeDataObjects();
+			ThisWorkObjects.InitializeWorkObjects();
+			ThisFormObjects.InitializeFormObjects(this);
 			SwitchFront();
 		}  // ------------ EVENT -- FormStart
 		#endregion
@@ -29,8 +34,23 @@ namespace MyFramework
 		// USE: Runs once the main window is shown
 		public void FinishStart()  // ------------ EVENT -- FinishStart
 		{
-			MyxForms.LoadingForm.Hide();
+			// Fills the grids and hides the loading form.
+			ThisFormObjects.UpdateFrontPage(this);
+			ThisFormObjects.UpdateBanners(this);
+
+			enableAutoToolStripMenuItem.Checked = ThisDataObjects.CheckingAutoCalc.Enabled;
+			enableToolStripMenuItem.Checked = ThisDataObjects.CheckingDontAsk.Enabled;
+			enableAutoCalculationToolStripMenuItem.Checked = ThisDataObjects.LoanAutoCalc.Enabled;
+			dontAskToolStripMenuItem.Checked = ThisDataObjects.LoanDontAsk.Enabled;
+			showHelpButtonsToolStripMenuItem.Checked = ThisDataObjects.ShowHelpButtons.Enabled;
+			SetHelpButtons();
 			activateProgramToolStripMenuItem.Visible = MyyObjects.ShowActivationButton.Enabled;
+
+			if (ThisDataObjects.FirstTimeProgramstart.Enabled)
+			{
+				ThisDataObjects.FirstTimeProgramstart.Enabled = false;
+				ShowProgramGuide(0);
+			}
 			MyxEventsVariables.Form1_StartupComplete = true;
 		}  // ------------ EVENT -- FinishStart
 		#endregion
@@ -76,6 +96,10 @@ namespace MyFramework
 
 		private void CloseDataButton_Click(object sender, EventArgs e)
 		{
+			ThisDataObjects.SetDataObjects();
+			ThisFormEvents.ShiftBackEnabled = false;
+			ThisFormObjects.UpdateFrontPage(this);
+			ThisFormEvents.ShiftBackEnabled = true;
 			SwitchFront();
 		}
 
@@ -118,24 +142,31 @@ namespace MyFramework
 		#region // ------------ EVENT -- Properties Menu
 		private void enableAutoToolStripMenuItem_CheckedChanged(object sender, EventArgs e)
 		{
+			ThisDataObjects.CheckingAutoCalc.Enabled = enableAutoToolStripMenuItem.Checked;
 		}
 
 		private void enableToolStripMenuItem_CheckedChanged(object sender, EventArgs e)
 		{
+			ThisDataObjects.CheckingDontAsk.Enabled = enableToolStripMenuItem.Checked;
 		}
 
 		private void enableAutoCalculationToolStripMenuItem_CheckedChanged(object sender, EventArgs e)
 		{
+			ThisDataObjects.LoanAutoCalc.Enabled = enableAutoCalculationToolStripMenuItem.Checked;
 		}
 
 		private void dontAskToolStripMenuItem_CheckedChanged(object sender, EventArgs e)
 		{
+			ThisDataObjects.LoanDontAsk.Enabled = dontAskToolStripMenuItem.Checked;
 		}
 		#endregion
 
 		#region // ------------ EVENT -- Options Menu
 		private void selectBannerToolStripMenuItem_Click_1(object sender, EventArgs e)
 		{
+			ThisBannerForm BannerForm = new ThisBannerForm();
+			BannerForm.StartPosition = FormStartPosition.CenterScreen;
+			BannerForm.ShowDialog();
 		}
 
 		// -----------------------------------------------
@@ -157,10 +188,28 @@ namespace MyFramework
 
 		private void programGuideToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			ShowProgramGuide(10);
+		}
+
+		private void ShowProgramGuide(int State)
+		{
+			ThisFormProgramGuideStart Guide = new ThisFormProgramGuideStart(this, State);
+			Guide.Text = "Getting Started";
+			Guide.TopMost = true;
+			Guide.Show();
 		}
 
 		private void showHelpButtonsToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			ThisDataObjects.ShowHelpButtons.Enabled = showHelpButtonsToolStripMenuItem.Checked;
+			SetHelpButtons();
+		}
+
+		private void SetHelpButtons()
+		{
+			bool Show = ThisDataObjects.ShowHelpButtons.Enabled;
+			foreach (Button HelpButton in new Button[] { PayCycleHelpButton, BasicInfoHelpButton, LoansHelpButton, BillsHelpButton, ExpensesHelpButton, AnnualExpensesHelpButton, UserControlHelpButton, DSTimeLineHelpButton, CalendarViewHelpButton })
+				HelpButton.Visible = Show;
 		}
 
 		private void activateProgramToolStripMenuItem_Click(object sender, EventArgs e)

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace MyFramework {
 	internal partial class ThisFormEvents {
-		static TheThirdAxisControlLibrary.Form1 MainForm;
+		static Form1 MainForm;
 		/// <summary>
 		/// This flag gates ShiftCalendarBackEvent. While it is false, a back shift does nothing.
 		/// </summary>
@@ -12,7 +12,7 @@ namespace MyFramework {
 		 * Event definitions for all form objects and calendar shift
 		 * 
 		 * **********************************************************/
-		public static void InitializeFrontFormObjectEvents( TheThirdAxisControlLibrary.Form1 ThisForm ){
+		public static void InitializeFrontFormObjectEvents( Form1 ThisForm ){
 			/* ************************************************
 			 * page 2 of form2 objects and others on form 1
 			 * ************************************************/
@@ -47,7 +47,7 @@ namespace MyFramework {
 		/// wired here. Each money box gets the shared limit handler plus its own key and focus
 		/// handlers.
 		/// </summary>
-		static void UserControlEvents( TheThirdAxisControlLibrary.Form1 ThisForm ){
+		static void UserControlEvents( Form1 ThisForm ){
 			/* ***************************************
 			 * Calendar user control goes in this one
 			 * ***************************************/

@@ -6,7 +6,6 @@ namespace MyFramework
 {
     partial class ThisFormEvents
     {
-        private static Form1 MainForm;
 
         /// <summary>
         /// Restores the paid marks, loan totals and balances from their _Stored copies, putting

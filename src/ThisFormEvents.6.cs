@@ -1,26 +1,6 @@
 using System;
 using System.Windows.Forms;
-using FCEKey = MyFramework.MyPrimitives.FCEKey;
-using FCECombo = MyFramework.MyPrimitives.FCECombo;
-using FCEDate = MyFramework.MyPrimitives.FCEDate;
-using FCEMoney = MyFramework.MyPrimitives.FCEMoney;
-using FCEString = MyFramework.MyPrimitives.FCEString;
-using FCInt = MyFramework.MyPrimitives.FCInt;
-using FCBool = MyFramework.MyPrimitives.FCBool;
-using FCString = MyFramework.MyPrimitives.FCString;
-using FCMoney = MyFramework.MyPrimitives.FCMoney;
-using FCDate = MyFramework.MyPrimitives.FCDate;
-using myMath = MyFramework.MyPrimitives.myMath;
-using reflect = MyFramework.MyPrimitives.reflect;
-using dataListFile   = MyFramework.MyProjectElements.dataListFile;
-using serialFile = MyFramework.MyProjectElements.serialFile;
-using settingsFile  = MyFramework.MyProjectElements.settingsFile;
-using variableFile  = MyFramework.MyProjectElements.variableFile;              
-using validateInterface     = MyFramework.MyProjectElements.validateInterface;
-using SimpleLogin = MyFramework.MyProjectElements.SimpleLogin;
 
-using ThisAssemblyName = MyFramework.MyPrimitives.ThisAssemblyName;
-using AppInfo = MyFramework.MyPrimitives.AppInfo;
 
 
 namespace MyFramework
@@ -32,7 +12,6 @@ namespace MyFramework
         /// before any of these handlers is attached or fired, or the first key press throws a
         /// NullReferenceException.
         /// </summary>
-        private static Form1 MainForm;
 
         #region PickList_ChangeEvents
 

@@ -8,7 +8,6 @@ namespace MyFramework
       /// Every handler below dereferences this field without a null check, so it must be assigned
       /// before any of these handlers can fire.
       /// </summary>
-      private static Form1 MainForm;
 
       /// <summary>
       /// Tab moves along a row (name, then amount), and Enter moves down the amount column. The

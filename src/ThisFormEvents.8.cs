@@ -6,7 +6,6 @@ namespace MyFramework
 {
     internal partial class ThisFormEvents
     {
-        private static Form1 MainForm;
 
         /// <summary>
         /// Public flags shared with other handlers. The three private flags below each skip the

@@ -3,7 +3,7 @@ namespace MyFramework
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    using MyxWorkerObjects;
+    using static MyxWorkerObjects;
 
     /// <summary>
     /// Static holder that maps the designer controls of Form1 into indexed arrays, then loads them
