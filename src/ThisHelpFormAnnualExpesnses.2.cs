@@ -281,6 +281,7 @@ namespace MyFramework
             ThisMainForm.AA9OneTimeCheckBox.Checked = this.AA9OneTimeCheckBox.Checked;
             ThisMainForm.AA10OneTimeCheckBox.Checked = this.AA10OneTimeCheckBox.Checked;
             ThisMainForm.AA11OneTimeCheckBox.Checked = this.AA11OneTimeCheckBox.Checked;
+            ThisMainForm.TotalAnnualExpensesBox.Text = this.TotalAnnualExpensesBox.Text;
 		}
 		
 		/// <summary>
