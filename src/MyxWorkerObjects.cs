@@ -174,8 +174,8 @@ namespace MyFramework
         }
 
         /// <summary>
-        /// Day count with 365-day years plus one extra day in March for listed leap years, e.g.
-        /// 3/1/2012 gives 2012*365 + 60 + 1 = 734441.
+        /// Day count with 365-day years plus one day for each listed leap year before this one and,
+        /// in a listed leap year, one from March on, e.g. 3/1/2012 gives 2012*365 + 60 + 1 = 734441.
         /// </summary>
         public int Value{
 
@@ -197,8 +197,7 @@ namespace MyFramework
                 {
                     bool Whole = false;
                     // Leap years are only 2012, 2016, ... 2296; earlier leap years and
-                    // January/February of leap years get no extra day, so only March is shifted,
-                    // not April onward.
+                    // January/February of leap years get no extra day.
                     for (int ix = 2012; ix != 2300; ix += 4)
                     {
 
@@ -236,11 +235,13 @@ namespace MyFramework
 
                 if (IntItem1 == 12) Months = Dec;
 
-                return Yr + Months + ThisDay;
+                if (IntItem1 > 3 && ListedLeapYear(IntItem3)) Months += 1;
+
+                return Yr + LeapDaysBefore(IntItem3) + Months + ThisDay;
             }
 
-            // Inverse of the getter: steps up whole 365-day years until reaching value, then backs
-            // off one so the remainder is 1..365.
+            // Inverse of the getter: steps up whole years (366 days for listed leap years) until
+            // reaching value, then backs off one so the remainder is a day of that year.
             set
             {
                 //Resetting the variables.
@@ -253,11 +254,11 @@ namespace MyFramework
                 // With value 0 or less the loop never runs and the year becomes -1.
                 while (ThisDay < value)
                 {
-                    ThisDay += 365;
+                    ThisDay += ListedLeapYear(ThisYear) ? 366 : 365;
                     ThisYear += 1;
                 }
-                ThisDay -= 365;
                 ThisYear -= 1;
+                ThisDay -= ListedLeapYear(ThisYear) ? 366 : 365;
                 IntItem3 = ThisYear;
 
                 bool Leap = false;
@@ -280,6 +281,12 @@ namespace MyFramework
                 //Loop from largest to smallest.
 
                 ThisDay = value - ThisDay;
+                // After February 29 the rest of a leap year counts as in any other year.
+                if (Leap == true && ThisDay > SubsMarch)
+                {
+                    ThisDay -= 1;
+                    SubsMarch = Mar;
+                }
 
                 // Boundaries are tested from December down so the first match is the month
                 // containing the remainder, e.g. remainder 100 is over Apr=90 and gives April 10.
@@ -349,6 +356,16 @@ namespace MyFramework
                 IntItem2 = ThisDay;
 
             }
+        }
+
+        static bool ListedLeapYear(int Year)
+        {
+            return Year >= 2012 && Year < 2300 && Year % 4 == 0;
+        }
+
+        static int LeapDaysBefore(int Year)
+        {
+            return Year <= 2012 ? 0 : (System.Math.Min(Year, 2300) - 2012 + 3) / 4;
         }
 
         public string MonthName{
