@@ -349,7 +349,7 @@ namespace MyFramework
 					// A due date that falls before the first pay day, or that the reminder offset
 					// pushed into the previous month, belongs to next month's occurrence and is
 					// moved forward one month.
-					if (Date1.Month < This_Date.Month | Date1.Day < PayPeriod1_Date.Day)
+					if (Date1.Value < This_Date.Value | Date1.Day < PayPeriod1_Date.Day)
 					{
 						Date1.Month += 1;
 					}
@@ -681,7 +681,7 @@ namespace MyFramework
 						Date1.Value = Date1.Value - ThisDataObjects.ReminderDays.Value;
 					
 					
-					if (Date1.Month < This_Date.Month | Date1.Day < PayPeriod1_Date.Day)
+					if (Date1.Value < This_Date.Value | Date1.Day < PayPeriod1_Date.Day)
 					{
 						Date1.Month += 1;
 					}

@@ -61,10 +61,10 @@ namespace MyFramework.Tests
 		// The program's start as Program.Main runs it, less the message loop.
 		public Form1 Start()
 		{
-			// Start-up flags the program sets once per process; a restart in the same test process
-			// clears them as a new process would.
-			foreach (string Flag in new[] { "PayCycle1Start", "PayCycle2Start" })
-				typeof(ThisFormEvents).GetField(Flag, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, false);
+			// ThisFormEvents' flags all start false in a new process; a restart in the same test
+			// process clears them as a new process would.
+			foreach (var Flag in typeof(ThisFormEvents).GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
+				if (Flag.FieldType == typeof(bool)) Flag.SetValue(null, false);
 			MyyInitializeProgram.Start();
 			ThisProgramStart.Start();
 			return MyxForms.MainForm;
