@@ -14,8 +14,6 @@ namespace MyFramework
 	//
 	public partial class MyFormActivation : Form
 	{
-		private string ErrorNumber;
-
 		#region // ------------ EVENT -- MyFormActivation
 		// -----------------------------------------------
 		// USE: Says which case applies and takes an activation code
@@ -25,30 +23,27 @@ namespace MyFramework
 			this.Text = MyzSettings.ProgramName + " - Activation";
 			TitleLabel.Text = "Activate " + MyzSettings.ProgramName;
 
-			if (Code == 1)
-			{
-				ErrorNumber = "01000";
-				MessageLabel.Text = "Your free trial period has expired. Please activate the program to go on using it.";
-			}
-			else if (Code == 2)
-			{
-				ErrorNumber = "10000";
-				MessageLabel.Text = "Your activation period has expired. Please activate the program again to go on using it.";
-			}
-			else if (Code == 3)
-			{
-				ErrorNumber = "12000";
-				MessageLabel.Text = "This copy of the program requires activation.";
-			}
-			else
-			{
-				ErrorNumber = "";
-				MessageLabel.Text = "Enter your activation code to activate the program.";
-			}
+			if (Code == 1) MessageLabel.Text = "Your free trial period has expired. Please activate the program to go on using it.";
+			else if (Code == 2) MessageLabel.Text = "Your activation period has expired. Please activate the program again to go on using it.";
+			else if (Code == 3) MessageLabel.Text = "This copy of the program requires activation.";
+			else MessageLabel.Text = "Enter your activation code to activate the program.";
 
-			if (ErrorNumber != "") ErrorLabel.Text = "Error # " + ErrorNumber + " (please quote it when you ask for an activation code)";
+			if (ErrorNumber(Code) != "") ErrorLabel.Text = "Error # " + ErrorNumber(Code) + " (please quote it when you ask for an activation code)";
 			else ErrorLabel.Text = "";
 		}  // ------------ EVENT -- MyFormActivation
+		#endregion
+
+
+		#region // ------------ EVENT -- ErrorNumber
+		// -----------------------------------------------
+		// USE: The error number of codes 1, 2 and 3 (MyyActivation); "" for any other code
+		public static string ErrorNumber(int Code)  // ------------ EVENT -- ErrorNumber
+		{
+			if (Code == 1) return "01000";
+			if (Code == 2) return "10000";
+			if (Code == 3) return "12000";
+			return "";
+		}  // ------------ EVENT -- ErrorNumber
 		#endregion
 
 

@@ -18,9 +18,7 @@ namespace MyFramework
 			InitializeComponent();
 			this.Text = MyzSettings.ProgramName + " - Security Warning";
 
-			if (Error == 1) ErrorLabel.Text = "Error # 01000";
-			else if (Error == 2) ErrorLabel.Text = "Error # 10000";
-			else if (Error == 3) ErrorLabel.Text = "Error # 12000";
+			if (MyFormActivation.ErrorNumber(Error) != "") ErrorLabel.Text = "Error # " + MyFormActivation.ErrorNumber(Error);
 			else ErrorLabel.Text = "";
 		}  // ------------ EVENT -- MyFormSecurityWarning
 		#endregion

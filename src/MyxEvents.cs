@@ -63,8 +63,7 @@ namespace MyFramework
 		#endregion
 
 		// ------------------------------------------------------
-		// MyxEvents text-box members (paste inside the MyxEvents class)
-		// Money text is shown as "$1,234.56" ("-$1,234.56" below zero) and read back by
+		// Text-box events. Money text is shown as "$1,234.56" ("-$1,234.56" below zero) and read back by
 		// MoneyTextBox_ConvertToDouble, which keeps only digits, '.' and '-'.
 		// ------------------------------------------------------
 
@@ -114,13 +113,7 @@ namespace MyFramework
 		// USE: An amount above 999999 becomes 999999
 		public static void MoneyTextBox_Max999999_TextChanged(object sender, EventArgs e)  // ------------ EVENT -- MoneyTextBox_Max999999_TextChanged
 		{
-			TextBox MyTextBox = (TextBox)sender;
-
-			if (MoneyTextBox_ConvertToDouble(MyTextBox.Text) > 999999)
-			{
-				MyTextBox.Text = MoneyTextBox_ConvertToMoney(999999);
-				MyTextBox.SelectionStart = MyTextBox.Text.Length;
-			}
+			MoneyTextBox_Max((TextBox)sender, 999999);
 		}  // ------------ EVENT -- MoneyTextBox_Max999999_TextChanged
 		#endregion
 
@@ -129,14 +122,17 @@ namespace MyFramework
 		// USE: An amount above 99999 becomes 99999
 		public static void MoneyTextBox_Max99999_TextChanged(object sender, EventArgs e)  // ------------ EVENT -- MoneyTextBox_Max99999_TextChanged
 		{
-			TextBox MyTextBox = (TextBox)sender;
+			MoneyTextBox_Max((TextBox)sender, 99999);
+		}  // ------------ EVENT -- MoneyTextBox_Max99999_TextChanged
 
-			if (MoneyTextBox_ConvertToDouble(MyTextBox.Text) > 99999)
+		private static void MoneyTextBox_Max(TextBox MyTextBox, double Limit)
+		{
+			if (MoneyTextBox_ConvertToDouble(MyTextBox.Text) > Limit)
 			{
-				MyTextBox.Text = MoneyTextBox_ConvertToMoney(99999);
+				MyTextBox.Text = MoneyTextBox_ConvertToMoney(Limit);
 				MyTextBox.SelectionStart = MyTextBox.Text.Length;
 			}
-		}  // ------------ EVENT -- MoneyTextBox_Max99999_TextChanged
+		}
 		#endregion
 
 		#region // ------------ EVENT -- MoneyTextBox_LostFocus_0

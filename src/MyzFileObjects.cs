@@ -182,24 +182,9 @@ namespace MyFramework
 		#region // ------------------------------------------------ SIMPLEOBJECT
 		// ---------------------------------------------
 		// USE: A flag in item "Enabled"; other items of the object (the security key) are left alone
-		public class SimpleObject
+		public class SimpleObject : Bool
 		{
-			private MyzFileAccess ThisFile;
-			private string ThisName;
-
-			public SimpleObject(MyzFileAccess File, string Name)
-			{
-				ThisFile = File;
-				ThisName = Name;
-				if (ThisFile.ReadObjectItemValue(ThisName, "Enabled") == null) Enabled = false;
-				else ToBool(ThisFile.ReadObjectItemValue(ThisName, "Enabled"));
-			}
-
-			public bool Enabled
-			{
-				get { return ToBool(ThisFile.ReadObjectItemValue(ThisName, "Enabled")); }
-				set { ThisFile.WriteObjectItemValue(ThisName, "Enabled", value.ToString()); }
-			}
+			public SimpleObject(MyzFileAccess File, string Name) : base(File, Name) { }
 		}
 		#endregion
 
