@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using System.Reflection;
 using System.Windows.Forms;
 using MyFramework;
 using Xunit;
@@ -16,45 +15,26 @@ namespace MyFramework.Tests
 		private static readonly CultureInfo Invariant = CultureInfo.InvariantCulture;
 
 		private static string Money(double Value) { return Value.ToString("$#,##0.00;-$#,##0.00", Invariant); }
-		private static string Label(DateTime Day) { return Day.Month + "/" + Day.Day + "/" + Day.Year; }
 		private static string MonthYear(DateTime Day) { return Day.ToString("MMMM yyyy", Invariant); }
 
 		// A last paycheck in the Data Page's 14-day list whose day every month has.
 		private static DateTime Pay { get { return DateTime.Today.Day <= 28 ? DateTime.Today : DateTime.Today.AddDays(-3); } }
 
-		private static T Field<T>(object Owner, string Name)
-		{
-			return (T)Owner.GetType().GetField(Name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Owner);
-		}
-
-		// Raises a protected Control event method (OnLostFocus, OnKeyPress, ...) as Windows would.
-		private static void Raise(Control Box, string Method, EventArgs Args)
-		{
-			typeof(Control).GetMethod(Method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Box, new object[] { Args });
-		}
-
-		// Types Text into Box and leaves it.
-		private static void Type(TextBox Box, string Text)
-		{
-			Box.Text = Text;
-			Raise(Box, "OnLostFocus", EventArgs.Empty);
-		}
-
 		// True when the box refuses the key.
 		private static bool Refused(TextBox Box, char Key)
 		{
 			KeyPressEventArgs Args = new KeyPressEventArgs(Key);
-			Raise(Box, "OnKeyPress", Args);
+			Harness.Raise(Box, "OnKeyPress", Args);
 			return Args.Handled;
 		}
 
 		// The Data Page button, then the basic information and the last paycheck.
 		private static void OpenDataPage(Form1 Main, string Checking, string Minimum, DateTime LastPay)
 		{
-			Field<Button>(Main, "ViewDataButton").PerformClick();
-			Type(Main.CheckingBalanceTextBox, Checking);
-			Type(Main.MinimumBalanceTextBox, Minimum);
-			Main.PayCycleLastCheckDateBox.SelectedItem = Label(LastPay);
+			Harness.Field<Button>(Main, "ViewDataButton").PerformClick();
+			Harness.Type(Main.CheckingBalanceTextBox, Checking);
+			Harness.Type(Main.MinimumBalanceTextBox, Minimum);
+			Main.PayCycleLastCheckDateBox.SelectedItem = Harness.Label(LastPay);
 		}
 
 		[Fact]
@@ -74,34 +54,34 @@ namespace MyFramework.Tests
 				{
 					Form1 Main = Test.Start();
 					OpenDataPage(Main, "500", "300", Pay);
-					Type(Main.SavingsTextBox, "2000");
-					Type(Main.PayCheckTextBox, "1800");
+					Harness.Type(Main.SavingsTextBox, "2000");
+					Harness.Type(Main.PayCheckTextBox, "1800");
 					Main.PayCycleWeekCheckBox.Checked = true;
 					string[] LoanNames = { "Car", "Card" }, LoanOwed = { "5000", "1200" }, LoanApr = { "6", "18.5" };
 					for (int i = 0; i != 2; i++)
 					{
-						Type(ThisFormObjects.LoansName[i], LoanNames[i]);
-						Type(ThisFormObjects.LoansOwed[i], LoanOwed[i]);
-						Type(ThisFormObjects.LoansAmountDue[i], LoanAmounts[i].ToString(Invariant));
-						Type(ThisFormObjects.LoansDueDay[i], LoanDays[i].ToString());
-						Type(ThisFormObjects.LoansAPR[i], LoanApr[i]);
+						Harness.Type(ThisFormObjects.LoansName[i], LoanNames[i]);
+						Harness.Type(ThisFormObjects.LoansOwed[i], LoanOwed[i]);
+						Harness.Type(ThisFormObjects.LoansAmountDue[i], LoanAmounts[i].ToString(Invariant));
+						Harness.Type(ThisFormObjects.LoansDueDay[i], LoanDays[i].ToString());
+						Harness.Type(ThisFormObjects.LoansAPR[i], LoanApr[i]);
 						ThisFormObjects.LoansAutoPay[i].Checked = true;
 					}
 					string[] BillNames = { "Rent", "Power", "Phone" };
 					for (int i = 0; i != 3; i++)
 					{
-						Type(ThisFormObjects.BillsName[i], BillNames[i]);
-						Type(ThisFormObjects.BillsAmountDue[i], BillAmounts[i].ToString(Invariant));
-						Type(ThisFormObjects.BillsDueDay[i], BillDays[i].ToString());
+						Harness.Type(ThisFormObjects.BillsName[i], BillNames[i]);
+						Harness.Type(ThisFormObjects.BillsAmountDue[i], BillAmounts[i].ToString(Invariant));
+						Harness.Type(ThisFormObjects.BillsDueDay[i], BillDays[i].ToString());
 					}
 					// Bill 2 is not paid automatically: it is charged ReminderDays (7) before its due day.
 					ThisFormObjects.BillsAutoPay[0].Checked = true;
 					ThisFormObjects.BillsAutoPay[1].Checked = true;
-					Type(ThisFormObjects.ExpensesName[0], "Food");
-					Type(ThisFormObjects.ExpensesAmount[0], "200");
-					Type(ThisFormObjects.AnnualExpense1Name[Pay.Month - 1], "Insurance");
-					Type(ThisFormObjects.AnnualExpense1Amount[Pay.Month - 1], "400");
-					Type(ThisFormObjects.AnnualExpense1DueDay[Pay.Month - 1], "28");
+					Harness.Type(ThisFormObjects.ExpensesName[0], "Food");
+					Harness.Type(ThisFormObjects.ExpensesAmount[0], "200");
+					Harness.Type(ThisFormObjects.AnnualExpense1Name[Pay.Month - 1], "Insurance");
+					Harness.Type(ThisFormObjects.AnnualExpense1Amount[Pay.Month - 1], "400");
+					Harness.Type(ThisFormObjects.AnnualExpense1DueDay[Pay.Month - 1], "28");
 
 					Assert.Equal(Money(1100), Main.TotalBillsBox.Text);
 					Main.CloseDataButton.PerformClick();
@@ -126,8 +106,8 @@ namespace MyFramework.Tests
 						if (Due(LoanDays[i]) < NextPay) Expected -= LoanAmounts[i];
 					if (new DateTime(Pay.Year, Pay.Month, 28) < NextPay) Expected -= 400;
 					Assert.Equal(MonthYear(Pay), ThisFormObjects.Bills_MonthYear[0].Text);
-					Assert.Equal(Label(Pay), ThisFormObjects.PayDate_Col0[0].Text);
-					Assert.Equal(SecondPeriod ? Label(NextPay) : "", ThisFormObjects.PayDate_Col1[0].Text);
+					Assert.Equal(Harness.Label(Pay), ThisFormObjects.PayDate_Col0[0].Text);
+					Assert.Equal(SecondPeriod ? Harness.Label(NextPay) : "", ThisFormObjects.PayDate_Col1[0].Text);
 					Assert.Equal(new[] { "Rent", "Food", "Insurance", Money(200) },
 						new[] { ThisFormObjects.BillName0[0].Text, ThisFormObjects.ExpenseNames0[0].Text, ThisFormObjects.AnnualExpenseName0[0].Text, ThisFormObjects.Col0_Item12[0].Text });
 					Assert.Equal(Money(Expected), ThisFormObjects.Balance_Col0[0].Text);
@@ -139,7 +119,7 @@ namespace MyFramework.Tests
 					Again.Run(() =>
 					{
 						Form1 Main = Again.Start();
-						Assert.Equal(new[] { Money(500), Money(2000), Money(300), Money(1800), "True", Label(Pay) },
+						Assert.Equal(new[] { Money(500), Money(2000), Money(300), Money(1800), "True", Harness.Label(Pay) },
 							new[] { Main.CheckingBalanceTextBox.Text, Main.SavingsTextBox.Text, Main.MinimumBalanceTextBox.Text, Main.PayCheckTextBox.Text,
 								Main.PayCycleWeekCheckBox.Checked.ToString(), (string)Main.PayCycleLastCheckDateBox.SelectedItem });
 						Assert.Equal(new[] { "Car", Money(5000), Money(250), "10", "6.00", "True", "Card", Money(1200), Money(60), "20", "18.50" },
@@ -179,16 +159,16 @@ namespace MyFramework.Tests
 					Assert.True(Refused(Main.B0DueDayTextBox, 'x'));
 					Main.B0DueDayTextBox.Text = "40";
 					Main.L0DueDayTextBox.Text = "0";
-					Type(Main.A0DueDayTextBox, "");
-					Type(Main.ReminderTextBox, "");
+					Harness.Type(Main.A0DueDayTextBox, "");
+					Harness.Type(Main.ReminderTextBox, "");
 					Assert.Equal(new[] { "28", "1", "1", "9" }, new[] { Main.B0DueDayTextBox.Text, Main.L0DueDayTextBox.Text, Main.A0DueDayTextBox.Text, Main.ReminderTextBox.Text });
 					// APR: at most 100, shown with two decimals.
 					Main.L0AprTextBox.Text = "150";
-					Type(Main.L1AprTextBox, "7.5");
+					Harness.Type(Main.L1AprTextBox, "7.5");
 					Assert.Equal(new[] { "100.00", "7.50" }, new[] { Main.L0AprTextBox.Text, Main.L1AprTextBox.Text });
 					// Names stay on one line.
 					Assert.True(Refused(Main.B0NameTextBox, '\r'));
-					Type(Main.B0NameTextBox, " Rent\r\nand water ");
+					Harness.Type(Main.B0NameTextBox, " Rent\r\nand water ");
 					Assert.Equal("Rent and water", Main.B0NameTextBox.Text);
 				});
 			}
@@ -203,9 +183,9 @@ namespace MyFramework.Tests
 				{
 					Form1 Main = Test.Start();
 					OpenDataPage(Main, "500", "500", Pay);
-					Type(Main.B0NameTextBox, "Rent");
-					Type(Main.B0AmountTextBox, "120");
-					Type(Main.B0DueDayTextBox, Pay.Day.ToString());
+					Harness.Type(Main.B0NameTextBox, "Rent");
+					Harness.Type(Main.B0AmountTextBox, "120");
+					Harness.Type(Main.B0DueDayTextBox, Pay.Day.ToString());
 					Main.B0AutoPayCheckBox.Checked = true;
 					Main.CloseDataButton.PerformClick();
 					string Balance = ThisFormObjects.Balance_Col0[0].Text;
@@ -214,7 +194,7 @@ namespace MyFramework.Tests
 					Test.Answers.Add(Open =>
 					{
 						if (!(Open is ThisBalanceUpdateForm)) return false;
-						Offered = Field<TextBox>(Open, "textBox4").Text;
+						Offered = Harness.Field<TextBox>(Open, "textBox4").Text;
 						return Harness.Click(Open, "Update");
 					});
 					ThisFormObjects.BillsPaid_Col0[0].Checked = true;
@@ -254,21 +234,21 @@ namespace MyFramework.Tests
 					Form1 Main = Test.Start();
 					OpenDataPage(Main, "500", "0", Today.AddDays(-13));
 					Main.CloseDataButton.PerformClick();
-					Assert.Equal(Label(Today.AddDays(-13)), ThisFormObjects.PayDate_Col0[0].Text);
+					Assert.Equal(Harness.Label(Today.AddDays(-13)), ThisFormObjects.PayDate_Col0[0].Text);
 
 					// Tomorrow is two weeks after the last paycheck: a new pay period.
 					string[] Offered = null;
 					Test.Answers.Add(Open =>
 					{
 						if (!(Open is ThisBalanceUpdateForm)) return false;
-						Offered = new[] { Field<TextBox>(Open, "textBox1").Text, Field<TextBox>(Open, "textBox3").Text };
-						Field<TextBox>(Open, "textBox2").Text = "750";
+						Offered = new[] { Harness.Field<TextBox>(Open, "textBox1").Text, Harness.Field<TextBox>(Open, "textBox3").Text };
+						Harness.Field<TextBox>(Open, "textBox2").Text = "750";
 						return Harness.Click(Open, "Update");
 					});
 					Main.CalendarDateComboBox.SelectedIndex = 1;
 					Assert.Equal(new[] { Money(500), Money(0) }, Offered);
 					DateTime Tomorrow = Today.AddDays(1);
-					Assert.Equal(new[] { Label(Tomorrow), MonthYear(Tomorrow), Money(750), Money(750) },
+					Assert.Equal(new[] { Harness.Label(Tomorrow), MonthYear(Tomorrow), Money(750), Money(750) },
 						new[] { ThisFormObjects.PayDate_Col0[0].Text, ThisFormObjects.Bills_MonthYear[0].Text, Main.FrontCheckingBalanceTextBox.Text, Main.CheckingBalanceTextBox.Text });
 
 					// The timeline: 60 months from the first month of the grid.
@@ -279,11 +259,11 @@ namespace MyFramework.Tests
 					Test.Answers.Add(Open =>
 					{
 						if (!(Open is ThisBannerForm)) return false;
-						Field<RadioButton>(Open, "radioButton6").Checked = true;
+						Harness.Field<RadioButton>(Open, "radioButton6").Checked = true;
 						Open.Close();
 						return true;
 					});
-					Field<ToolStripMenuItem>(Main, "selectBannerToolStripMenuItem").PerformClick();
+					Harness.Field<ToolStripMenuItem>(Main, "selectBannerToolStripMenuItem").PerformClick();
 					Assert.Contains(Test.Seen, S => S.StartsWith("ThisBannerForm"));
 				});
 
@@ -421,10 +401,10 @@ namespace MyFramework.Tests
 					Form1 Main = Test.Start();
 					// The minimum balance keeps the payment at the 100 due (nothing extra toward the loan).
 					OpenDataPage(Main, "500", "500", Pay);
-					Type(Main.L0NameTextBox, "Car");
-					Type(Main.L0OwedTextBox, "1000");
-					Type(Main.L0AmountTextBox, "100");
-					Type(Main.L0DueDayTextBox, Pay.Day.ToString());
+					Harness.Type(Main.L0NameTextBox, "Car");
+					Harness.Type(Main.L0OwedTextBox, "1000");
+					Harness.Type(Main.L0AmountTextBox, "100");
+					Harness.Type(Main.L0DueDayTextBox, Pay.Day.ToString());
 					Main.L0AutoPayCheckBox.Checked = true;
 					Main.CloseDataButton.PerformClick();
 					Main.enableToolStripMenuItem.PerformClick();

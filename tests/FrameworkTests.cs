@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using MyFramework;
 using Xunit;
@@ -21,20 +20,10 @@ namespace MyFramework.Tests
 			return TopItem.DropDownItems.OfType<ToolStripMenuItem>().First(I => I.Text == Name);
 		}
 
-		private static Control Panel(Form1 Main, string Name)
-		{
-			return (Control)typeof(Form1).GetField(Name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(Main);
-		}
-
 		// The settings file's date object Name, read through the program's own file store.
 		private static MyzFileObjects.Date SettingsDate(Harness Test, string Name)
 		{
 			return new MyzFileObjects.Date(new MyzFileAccess("Program Settings", new DirectoryInfo(Path.Combine(Test.ProgramFolder, "Settings"))), Name);
-		}
-
-		private static string Label(DateTime Day)
-		{
-			return Day.Month + "/" + Day.Day + "/" + Day.Year;
 		}
 
 		// Answers the security key dialog with Key.
@@ -54,7 +43,7 @@ namespace MyFramework.Tests
 			using (Harness Test = new Harness())
 			{
 				Test.Run(() => Test.Start());
-				string Installed = Label(DateTime.Today.AddDays(-1));
+				string Installed = Harness.Label(DateTime.Today.AddDays(-1));
 				SettingsDate(Test, "InstallDate").Label = Installed;
 
 				Harness Second = new Harness(Test.Home);
@@ -193,11 +182,11 @@ namespace MyFramework.Tests
 				{
 					Form1 Main = Test.Start();
 					Main.Controls.Find("ViewDataButton", true).OfType<Button>().First().PerformClick();
-					Assert.True(Panel(Main, "panel19").Visible);
-					Assert.False(Panel(Main, "panel7").Visible);
+					Assert.True(Harness.Field<Control>(Main, "panel19").Visible);
+					Assert.False(Harness.Field<Control>(Main, "panel7").Visible);
 					Main.CloseDataButton.PerformClick();
-					Assert.True(Panel(Main, "panel7").Visible);
-					Assert.False(Panel(Main, "panel19").Visible);
+					Assert.True(Harness.Field<Control>(Main, "panel7").Visible);
+					Assert.False(Harness.Field<Control>(Main, "panel19").Visible);
 				});
 			}
 		}
@@ -230,13 +219,13 @@ namespace MyFramework.Tests
 				Test.Run(() => Test.Start());
 
 				// Installed two days ago: the last trial day is tomorrow, two days counting today.
-				SettingsDate(Test, "InstallDate").Label = Label(DateTime.Today.AddDays(-2));
+				SettingsDate(Test, "InstallDate").Label = Harness.Label(DateTime.Today.AddDays(-2));
 				Harness Reminded = new Harness(Test.Home);
 				Reminded.Run(() => Reminded.Start());
 				Assert.Contains(Reminded.Seen, S => S.Contains("Your FREE trial period expires in 2 day(s)"));
 				Assert.DoesNotContain(Reminded.Seen, S => S.StartsWith("MyFormActivation"));
 
-				SettingsDate(Test, "InstallDate").Label = Label(DateTime.Today.AddDays(-(MyyObjects.TrialCount + 1)));
+				SettingsDate(Test, "InstallDate").Label = Harness.Label(DateTime.Today.AddDays(-(MyyObjects.TrialCount + 1)));
 				Harness Expired = new Harness(Test.Home);
 				Expired.Run(() => Expired.Start());
 				Assert.Contains(Expired.Seen, S => S.StartsWith("MyFormActivation") && S.Contains("Error # 01000"));

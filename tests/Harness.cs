@@ -95,10 +95,41 @@ namespace MyFramework.Tests
 		// Clicks the button showing Text; false when the form has none.
 		public static bool Click(Control Parent, string Text)
 		{
-			Button Found = Buttons(Parent).FirstOrDefault(B => B.Text == Text && B.Visible);
+			Button Found = Find(Parent, Text);
 			if (Found == null) return false;
 			Found.PerformClick();
 			return true;
+		}
+
+		// The visible button showing Text, or null.
+		public static Button Find(Control Parent, string Text)
+		{
+			return Buttons(Parent).FirstOrDefault(B => B.Text == Text && B.Visible);
+		}
+
+		// A form's field, public or not.
+		public static T Field<T>(object Owner, string Name)
+		{
+			return (T)Owner.GetType().GetField(Name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Owner);
+		}
+
+		// Raises a protected Control event method (OnLostFocus, OnKeyPress, ...) as Windows would.
+		public static void Raise(Control Box, string Method, EventArgs Args)
+		{
+			typeof(Control).GetMethod(Method, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Box, new object[] { Args });
+		}
+
+		// Types Text into Box and leaves it, as a user tabbing away would.
+		public static void Type(TextBox Box, string Text)
+		{
+			Box.Text = Text;
+			Raise(Box, "OnLostFocus", EventArgs.Empty);
+		}
+
+		// "M/D/YYYY", the program's date label.
+		public static string Label(DateTime Day)
+		{
+			return Day.Month + "/" + Day.Day + "/" + Day.Year;
 		}
 
 		private static IEnumerable<Button> Buttons(Control Parent)

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using MyFramework;
@@ -28,9 +27,9 @@ namespace MyFramework.Tests
 					Assert.True(Harness.Click(Main, "Data Page"));
 					WithHelp<ThisHelpFormBasicInfo>(Test, Main.BasicInfoHelpButton, Help =>
 					{
-						Assert.Equal("$1,500.00", Get<TextBox>(Help, "CheckingBalanceTextBox").Text);
-						Type(Get<TextBox>(Help, "ReminderTextBox"), "");
-						Type(Get<TextBox>(Help, "SavingsTextBox"), "250.5");
+						Assert.Equal("$1,500.00", Harness.Field<TextBox>(Help, "CheckingBalanceTextBox").Text);
+						Harness.Type(Harness.Field<TextBox>(Help, "ReminderTextBox"), "");
+						Harness.Type(Harness.Field<TextBox>(Help, "SavingsTextBox"), "250.5");
 					});
 					Assert.Equal("$1,500.00", Main.CheckingBalanceTextBox.Text);
 					Assert.Equal("$250.50", Main.SavingsTextBox.Text);
@@ -52,19 +51,19 @@ namespace MyFramework.Tests
 					Assert.True(Harness.Click(Main, "Data Page"));
 					WithHelp<ThisHelpFormPayCycle>(Test, Main.PayCycleHelpButton, Help =>
 					{
-						ComboBox Dates = Get<ComboBox>(Help, "PayCycleLastCheckDateBox");
-						Assert.True(Get<CheckBox>(Help, "PayCycleWeekCheckBox").Checked);
+						ComboBox Dates = Harness.Field<ComboBox>(Help, "PayCycleLastCheckDateBox");
+						Assert.True(Harness.Field<CheckBox>(Help, "PayCycleWeekCheckBox").Checked);
 						Assert.Equal(Main.PayCycleLastCheckDateBox.Items.Cast<object>(), Dates.Items.Cast<object>());
 						Assert.Equal(Main.PayCycleLastCheckDateBox.SelectedItem, Dates.SelectedItem);
 						Dates.SelectedItem = OtherDate;
 						Assert.Equal(OtherDate, Main.PayCycleLastCheckDateBox.SelectedItem);
 
-						Get<CheckBox>(Help, "PayCycleMonthCheckBox").Checked = true;
-						Assert.False(Get<CheckBox>(Help, "PayCycleWeekCheckBox").Checked);
+						Harness.Field<CheckBox>(Help, "PayCycleMonthCheckBox").Checked = true;
+						Assert.False(Harness.Field<CheckBox>(Help, "PayCycleWeekCheckBox").Checked);
 						// The first pay day may not come after the second.
-						Get<ComboBox>(Help, "PayCycleMonthPayDayBox2").SelectedItem = "20";
-						Get<ComboBox>(Help, "PayCycleMonthPayDayBox1").SelectedItem = "25";
-						Assert.Equal("20", Get<ComboBox>(Help, "PayCycleMonthPayDayBox1").SelectedItem);
+						Harness.Field<ComboBox>(Help, "PayCycleMonthPayDayBox2").SelectedItem = "20";
+						Harness.Field<ComboBox>(Help, "PayCycleMonthPayDayBox1").SelectedItem = "25";
+						Assert.Equal("20", Harness.Field<ComboBox>(Help, "PayCycleMonthPayDayBox1").SelectedItem);
 					});
 					Assert.True(Main.PayCycleMonthCheckBox.Checked);
 					Assert.False(Main.PayCycleWeekCheckBox.Checked);
@@ -88,12 +87,12 @@ namespace MyFramework.Tests
 					Assert.True(Harness.Click(Main, "Data Page"));
 					WithHelp<ThisHelpFormLoans>(Test, Main.LoansHelpButton, Help =>
 					{
-						Assert.Equal("Car", Get<TextBox>(Help, "L0NameTextBox").Text);
+						Assert.Equal("Car", Harness.Field<TextBox>(Help, "L0NameTextBox").Text);
 						Assert.Equal("$250.00", Help.TotaLoansBox.Text);
-						Type(Get<TextBox>(Help, "L1AmountTextBox"), "100");
+						Harness.Type(Harness.Field<TextBox>(Help, "L1AmountTextBox"), "100");
 						// A due day past 28 is held to 28; an APR past 100 to 100.
-						Type(Get<TextBox>(Help, "L0DueDayTextBox"), "40");
-						Type(Get<TextBox>(Help, "L0AprTextBox"), "150");
+						Harness.Type(Harness.Field<TextBox>(Help, "L0DueDayTextBox"), "40");
+						Harness.Type(Harness.Field<TextBox>(Help, "L0AprTextBox"), "150");
 					});
 					Assert.Equal("$100.00", Main.L1AmountTextBox.Text);
 					Assert.Equal("$350.00", Main.TotaLoansBox.Text);
@@ -117,12 +116,12 @@ namespace MyFramework.Tests
 					Assert.True(Harness.Click(Main, "Data Page"));
 					WithHelp<ThisHelpFormBills>(Test, Main.BillsHelpButton, Help =>
 					{
-						Assert.Equal("Rent", Get<TextBox>(Help, "B0NameTextBox").Text);
+						Assert.Equal("Rent", Harness.Field<TextBox>(Help, "B0NameTextBox").Text);
 						Assert.Equal("$900.00", Help.TotalBillsBox.Text);
-						Type(Get<TextBox>(Help, "B1AmountTextBox"), "60");
-						CheckBox AutoPay = Get<CheckBox>(Help, "B0AutoPayCheckBox");
+						Harness.Type(Harness.Field<TextBox>(Help, "B1AmountTextBox"), "60");
+						CheckBox AutoPay = Harness.Field<CheckBox>(Help, "B0AutoPayCheckBox");
 						AutoPay.Checked = !AutoPaid;
-						Leave(AutoPay);
+						Harness.Raise(AutoPay, "OnLostFocus", EventArgs.Empty);
 					});
 					Assert.Equal("$60.00", Main.B1AmountTextBox.Text);
 					Assert.Equal("$960.00", Main.TotalBillsBox.Text);
@@ -144,10 +143,10 @@ namespace MyFramework.Tests
 					Assert.True(Harness.Click(Main, "Data Page"));
 					WithHelp<ThisHelpFormExpenses>(Test, Main.ExpensesHelpButton, Help =>
 					{
-						Assert.Equal("Food", Get<TextBox>(Help, "E0NameTextBox").Text);
+						Assert.Equal("Food", Harness.Field<TextBox>(Help, "E0NameTextBox").Text);
 						Assert.Equal("$120.00", Help.TotalExpensesBox.Text);
-						Type(Get<TextBox>(Help, "E1NameTextBox"), "  Gas  ");
-						Type(Get<TextBox>(Help, "E1AmountTextBox"), "30");
+						Harness.Type(Harness.Field<TextBox>(Help, "E1NameTextBox"), "  Gas  ");
+						Harness.Type(Harness.Field<TextBox>(Help, "E1AmountTextBox"), "30");
 					});
 					Assert.Equal("Gas", Main.E1NameTextBox.Text);
 					Assert.Equal("$30.00", Main.E1AmountTextBox.Text);
@@ -168,13 +167,13 @@ namespace MyFramework.Tests
 					Assert.True(Harness.Click(Main, "Data Page"));
 					WithHelp<ThisHelpFormAnnualExpesnses>(Test, Main.AnnualExpensesHelpButton, Help =>
 					{
-						Assert.Equal("Insurance", Get<TextBox>(Help, "A0NameTextBox").Text);
-						Type(Get<TextBox>(Help, "A0AmountTextBox"), "600");
+						Assert.Equal("Insurance", Harness.Field<TextBox>(Help, "A0NameTextBox").Text);
+						Harness.Type(Harness.Field<TextBox>(Help, "A0AmountTextBox"), "600");
 						// One-time and annual are a pair: ticking one clears the other.
-						CheckBox OneTime = Get<CheckBox>(Help, "A0OneTimeCheckBox");
+						CheckBox OneTime = Harness.Field<CheckBox>(Help, "A0OneTimeCheckBox");
 						OneTime.Checked = true;
-						Assert.False(Get<CheckBox>(Help, "A0AnnualCheckBox").Checked);
-						Leave(OneTime);
+						Assert.False(Harness.Field<CheckBox>(Help, "A0AnnualCheckBox").Checked);
+						Harness.Raise(OneTime, "OnLostFocus", EventArgs.Empty);
 					});
 					Assert.Equal("$600.00", Main.A0AmountTextBox.Text);
 					// The main window's total follows, as the Loans, Bills and Expenses help forms do it.
@@ -194,7 +193,7 @@ namespace MyFramework.Tests
 				{
 					Form1 Main = Test.Start();
 					WithHelp<ThisHelpFormCalendar>(Test, Main.CalendarViewHelpButton, Help =>
-						Assert.Equal(Main.M0_MonthYear.Text, Get<TextBox>(Help, "M0_MonthYear").Text));
+						Assert.Equal(Main.M0_MonthYear.Text, Harness.Field<TextBox>(Help, "M0_MonthYear").Text));
 					WithHelp<ThisHelpFormUserControl>(Test, Main.UserControlHelpButton, Help =>
 					{
 						Assert.Equal(Main.TodayTextBox1.Text, Help.TodayTextBox1.Text);
@@ -216,7 +215,7 @@ namespace MyFramework.Tests
 				{
 					Form1 Main = Test.Start();
 					Assert.Equal(new[] { true }, HelpButtonsShown(Main));
-					Get<ToolStripMenuItem>(Main, "showHelpButtonsToolStripMenuItem").PerformClick();
+					Harness.Field<ToolStripMenuItem>(Main, "showHelpButtonsToolStripMenuItem").PerformClick();
 					Assert.Equal(new[] { false }, HelpButtonsShown(Main));
 				});
 				using (Harness Again = new Harness(Test.Home))
@@ -224,7 +223,7 @@ namespace MyFramework.Tests
 					Again.Run(() =>
 					{
 						Form1 Main = Again.Start();
-						ToolStripMenuItem Item = Get<ToolStripMenuItem>(Main, "showHelpButtonsToolStripMenuItem");
+						ToolStripMenuItem Item = Harness.Field<ToolStripMenuItem>(Main, "showHelpButtonsToolStripMenuItem");
 						Assert.False(Item.Checked);
 						Assert.Equal(new[] { false }, HelpButtonsShown(Main));
 						Item.PerformClick();
@@ -247,7 +246,7 @@ namespace MyFramework.Tests
 				{
 					Form1 Main = Test.Start();
 					Showing().Close();
-					Get<ToolStripMenuItem>(Main, "programGuideToolStripMenuItem").PerformClick();
+					Harness.Field<ToolStripMenuItem>(Main, "programGuideToolStripMenuItem").PerformClick();
 					Assert.IsType<ThisFormProgramGuideStart>(Showing());
 					Step("OK", typeof(ThisFormProgramGuideStart));
 					Step("Data Page", typeof(ThisFormProgramGuideStart));
@@ -289,9 +288,9 @@ namespace MyFramework.Tests
 					Assert.False(DataPageShown(Main));
 					Step("Go Back", typeof(ThisFormProgramGuideStart));
 					Assert.True(DataPageShown(Main));
-					Assert.True(Find(Showing(), "Calendar Page").Enabled);
+					Assert.True(Harness.Find(Showing(), "Calendar Page").Enabled);
 					Step("Go Back", typeof(ThisFormProgramGuideStart));
-					Assert.Null(Find(Showing(), "Calendar Page"));
+					Assert.Null(Harness.Find(Showing(), "Calendar Page"));
 					Step("Go Back", typeof(ThisHelpFormAnnualExpesnses));
 					Step("< Back", typeof(ThisHelpFormExpenses));
 					Step("< Back", typeof(ThisHelpFormBills));
@@ -302,9 +301,9 @@ namespace MyFramework.Tests
 					Assert.True(DataPageShown(Main));
 					Step("Go Back", typeof(ThisFormProgramGuideStart));
 					Assert.False(DataPageShown(Main));
-					Assert.True(Find(Showing(), "Data Page").Enabled);
+					Assert.True(Harness.Find(Showing(), "Data Page").Enabled);
 					Step("Go Back", typeof(ThisFormProgramGuideStart));
-					Assert.NotNull(Find(Showing(), "OK"));
+					Assert.NotNull(Harness.Find(Showing(), "OK"));
 				});
 			}
 		}
@@ -319,7 +318,7 @@ namespace MyFramework.Tests
 					Test.Start();
 					Form Guide = Showing();
 					Assert.IsType<ThisFormProgramGuideStart>(Guide);
-					Assert.NotNull(Find(Guide, "No Thanks"));
+					Assert.NotNull(Harness.Find(Guide, "No Thanks"));
 				});
 				using (Harness Again = new Harness(Test.Home))
 				{
@@ -348,10 +347,10 @@ namespace MyFramework.Tests
 				Opened = true;
 				try
 				{
-					string Text = Get<Label>(Open, "label1").Text;
+					string Text = Harness.Field<Label>(Open, "label1").Text;
 					Assert.False(string.IsNullOrWhiteSpace(Text) || Text == "label1", "help text: " + Text);
-					Assert.Null(Find(Open, "Next >"));
-					Assert.Null(Find(Open, "< Back"));
+					Assert.Null(Harness.Find(Open, "Next >"));
+					Assert.Null(Harness.Find(Open, "< Back"));
 					Body((T)Open);
 					Assert.True(Harness.Click(Open, "Close"));
 				}
@@ -362,18 +361,6 @@ namespace MyFramework.Tests
 			HelpButton.PerformClick();
 			if (Failure != null) ExceptionDispatchInfo.Capture(Failure).Throw();
 			Assert.True(Opened, typeof(T).Name + " did not open");
-		}
-
-		// Types Text into Box and leaves it, as a user tabbing away would.
-		private static void Type(TextBox Box, string Text)
-		{
-			Box.Text = Text;
-			Leave(Box);
-		}
-
-		private static void Leave(Control Box)
-		{
-			typeof(Control).GetMethod("OnLostFocus", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Box, new object[] { EventArgs.Empty });
 		}
 
 		// Presses Text on the one guide form showing; then checks which form shows (null: none).
@@ -399,20 +386,9 @@ namespace MyFramework.Tests
 			return Open[0];
 		}
 
-		private static Button Find(Control Parent, string Text)
-		{
-			foreach (Control Child in Parent.Controls)
-			{
-				if (Child is Button && Child.Text == Text && Child.Visible) return (Button)Child;
-				Button Inner = Find(Child, Text);
-				if (Inner != null) return Inner;
-			}
-			return null;
-		}
-
 		private static bool DataPageShown(Form1 Main)
 		{
-			return Get<Panel>(Main, "panel19").Visible;
+			return Harness.Field<Panel>(Main, "panel19").Visible;
 		}
 
 		// Whether the help buttons show, each on its own page: one value when they all agree.
@@ -423,11 +399,6 @@ namespace MyFramework.Tests
 			Main.SwitchFront();
 			bool[] Calendar = new Button[] { Main.UserControlHelpButton, Main.DSTimeLineHelpButton, Main.CalendarViewHelpButton }.Select(B => B.Visible).ToArray();
 			return Data.Concat(Calendar).Distinct().ToArray();
-		}
-
-		private static T Get<T>(object Owner, string Name)
-		{
-			return (T)Owner.GetType().GetField(Name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Owner);
 		}
 
 		#endregion
