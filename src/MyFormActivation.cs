@@ -14,12 +14,15 @@ namespace MyFramework
 	//
 	public partial class MyFormActivation : Form
 	{
+		private int ActivationCode;
+
 		#region // ------------ EVENT -- MyFormActivation
 		// -----------------------------------------------
 		// USE: Says which case applies and takes an activation code
 		public MyFormActivation(int Code)  // ------------ EVENT -- MyFormActivation
 		{
 			InitializeComponent();
+			ActivationCode = Code;
 			this.Text = MyzSettings.ProgramName + " - Activation";
 			TitleLabel.Text = "Activate " + MyzSettings.ProgramName;
 
@@ -62,11 +65,26 @@ namespace MyFramework
 
 		#region // ------------ EVENT -- CloseButton_Click
 		// -----------------------------------------------
-		// USE: Closes the form; the program runs on
+		// USE: Closes the form (see MyFormActivation_FormClosing)
 		private void CloseButton_Click(object sender, EventArgs e)  // ------------ EVENT -- CloseButton_Click
 		{
 			this.Close();
 		}  // ------------ EVENT -- CloseButton_Click
+		#endregion
+
+
+		#region // ------------ EVENT -- MyFormActivation_FormClosing
+		// -----------------------------------------------
+		// USE: For codes 1, 2 and 3 any close (Close, Esc, the title bar) ends the program, since the
+		//      copy is not activated; for any other code the program runs on
+		private void MyFormActivation_FormClosing(object sender, FormClosingEventArgs e)  // ------------ EVENT -- MyFormActivation_FormClosing
+		{
+			if (ErrorNumber(ActivationCode) != "")
+			{
+				// Close The Program
+				MyxEvents.ForceProgram_Exit();
+			}
+		}  // ------------ EVENT -- MyFormActivation_FormClosing
 		#endregion
 
 
@@ -159,6 +177,7 @@ namespace MyFramework
 			this.MinimizeBox = false;
 			this.Name = "MyFormActivation";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MyFormActivation_FormClosing);
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}

@@ -208,7 +208,7 @@ namespace MyFramework
 			// and 3 for required activation, as listed above.
 			MyFormActivation account = new MyFormActivation(Code);
 
-			// Allow Program To Run Still
+			// Closing it unactivated ends the program (MyFormActivation_FormClosing)
 			account.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			// ShowDialog blocks start-up until the activation form is closed.
 			account.ShowDialog();

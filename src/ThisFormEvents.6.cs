@@ -7,12 +7,6 @@ namespace MyFramework
 {    
     internal partial class ThisFormEvents
     {        
-        /// <summary>
-        /// Every handler in this class reads MainForm without a null check, so it must be assigned
-        /// before any of these handlers is attached or fired, or the first key press throws a
-        /// NullReferenceException.
-        /// </summary>
-
         #region PickList_ChangeEvents
 
         #region A4_ChangeEvents     

@@ -53,8 +53,8 @@ namespace MyFramework.Tests
 					Assert.Equal(Installed, MyyObjects.InstallDate.Label);
 				});
 				Assert.Empty(Second.Seen);
-				Assert.True(File.Exists(Path.Combine(Test.Home, ".config", "QuasaNia", "Personal Budget", "Settings", "Program Settings.txt")));
-				Assert.True(File.Exists(Path.Combine(Test.Home, ".config", "QuasaNia", "Personal Budget", "Data", "File2.txt")));
+				Assert.True(File.Exists(Path.Combine(Test.ProgramFolder, "Settings", "Program Settings.txt")));
+				Assert.True(File.Exists(Path.Combine(Test.ProgramFolder, "Data", "File2.txt")));
 			}
 		}
 
@@ -95,6 +95,7 @@ namespace MyFramework.Tests
 					Form1 Main = Test.Start();
 					Before = File.ReadAllText(SettingsFile);
 					Menu(Main, "Help", "Activate Program").PerformClick();
+					Assert.True(Main.Visible);
 				});
 				Assert.Contains(Test.Seen, S => S.StartsWith("MyFormActivation"));
 				Assert.Contains(Test.Seen, S => S.Contains("The activation code you entered is not valid"));
@@ -225,11 +226,15 @@ namespace MyFramework.Tests
 				Assert.Contains(Reminded.Seen, S => S.Contains("Your FREE trial period expires in 2 day(s)"));
 				Assert.DoesNotContain(Reminded.Seen, S => S.StartsWith("MyFormActivation"));
 
+				// Expired: closing the activation form ends the program.
 				SettingsDate(Test, "InstallDate").Label = Harness.Label(DateTime.Today.AddDays(-(MyyObjects.TrialCount + 1)));
-				Harness Expired = new Harness(Test.Home);
-				Expired.Run(() => Expired.Start());
-				Assert.Contains(Expired.Seen, S => S.StartsWith("MyFormActivation") && S.Contains("Error # 01000"));
-				Assert.DoesNotContain(Expired.Seen, S => S.Contains("expires in"));
+				int ExitCode;
+				string Output = Driver.Start(Test.Home, out ExitCode, "Close");
+				Assert.Contains("DIALOG MyFormActivation", Output);
+				Assert.Contains("Error # 01000", Output);
+				Assert.DoesNotContain("expires in", Output);
+				Assert.DoesNotContain("RUNNING", Output);
+				Assert.Equal(0, ExitCode);
 			}
 		}
 	}

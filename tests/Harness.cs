@@ -32,7 +32,8 @@ namespace MyFramework.Tests
 			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Home, ".config"));
 		}
 
-		public string ProgramFolder { get { return Path.Combine(Home, ".config", "QuasaNia", "Personal Budget"); } }
+		// The program's folder under this home, as the program's own MyzSettings makes it.
+		public string ProgramFolder { get { MyzSettings.InitializeSettings(); return MyzSettings.UserProgramFolder.FullName; } }
 
 		// Runs Body on a new STA thread with the dialog timer going; fails after 90 s.
 		public void Run(Action Body)
