@@ -50,6 +50,9 @@ namespace MyFramework.Tests
 				{
 					DialogTimer.Stop();
 					foreach (Form Open in Application.OpenForms.Cast<Form>().ToList()) Open.Dispose();
+					// The test's forms leave thousands of fonts for the finalizer thread; Mono's drawing
+					// library is not safe to free them while the next test draws, so they go here.
+					GC.Collect(); GC.WaitForPendingFinalizers(); GC.Collect();
 				}
 			});
 			UiThread.SetApartmentState(ApartmentState.STA);
