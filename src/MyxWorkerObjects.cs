@@ -139,9 +139,9 @@ namespace MyFramework
         /// </summary>
         int WeekdDayNumber()
         {
-            // If Value is below 733023, Days never equals the negative target and the loop does
-            // not end.
+            // The offset from 733023 is reduced to 0..6, so dates before it count the same way.
             int ThisValue = Value - 733023;
+            ThisValue = ((ThisValue % 7) + 7) % 7;
             
             int Days = 0;
             int ThisDay = 1;
