@@ -211,6 +211,8 @@ namespace MyFramework
         public static void SetDataObjects()
         {
             File1.ThisFile.BeginUpdate();
+            try
+            {
             /*BASIC INFORMATION*/
             SetBasicInformation();
             /*LOAN INFORMATION*/
@@ -221,7 +223,11 @@ namespace MyFramework
             SetExpenseObjects();
             /*ANNUAL EXPENSE INFORMATION*/
             SetAnnualExpenseObjects();
+            }
+            finally
+            {
             File1.ThisFile.EndUpdate();
+            }
         }
 
         /// <summary>
