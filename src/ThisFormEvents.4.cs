@@ -48,18 +48,18 @@ namespace MyFramework
                             {
                                 // Copies the stored one-off payment into the slot before the
                                 // current month (Index - 1). If the current month matched at Index
-                                // 0 this would read at -1, so the stored data has to keep the
-                                // match off the first slot.
-                                ThisDataObjects.MyAnnualExpenses1[Index - 1].OneTimeCycle = ThisDataObjects.MyAnnualExpenses1_Stored.OneTimeCycle;
-                                ThisDataObjects.MyAnnualExpenses1[Index - 1].AnnualCycle = ThisDataObjects.MyAnnualExpenses1_Stored.AnnualCycle;
-                                ThisDataObjects.MyAnnualExpenses1[Index - 1].DueDay = ThisDataObjects.MyAnnualExpenses1_Stored.DueDay;
-                                ThisDataObjects.MyAnnualExpenses1[Index - 1].Name = ThisDataObjects.MyAnnualExpenses1_Stored.Name;
-                                ThisDataObjects.MyAnnualExpenses1[Index - 1].AmountDue = ThisDataObjects.MyAnnualExpenses1_Stored.AmountDue;
+                                // 0 the slot before it wraps round to the last slot.
+                                int Prev = (Index + 11) % 12;
+                                ThisDataObjects.MyAnnualExpenses1[Prev].OneTimeCycle = ThisDataObjects.MyAnnualExpenses1_Stored.OneTimeCycle;
+                                ThisDataObjects.MyAnnualExpenses1[Prev].AnnualCycle = ThisDataObjects.MyAnnualExpenses1_Stored.AnnualCycle;
+                                ThisDataObjects.MyAnnualExpenses1[Prev].DueDay = ThisDataObjects.MyAnnualExpenses1_Stored.DueDay;
+                                ThisDataObjects.MyAnnualExpenses1[Prev].Name = ThisDataObjects.MyAnnualExpenses1_Stored.Name;
+                                ThisDataObjects.MyAnnualExpenses1[Prev].AmountDue = ThisDataObjects.MyAnnualExpenses1_Stored.AmountDue;
                                 // The text boxes are read at Index while the data is written at
                                 // Index - 1, so the form rows sit one position ahead of the data
                                 // rows. Keep that offset if either list is reordered.
-                                ThisFormObjects.AnnualExpense1Amount[Index].Text = MyxEvents.MoneyTextBox_ConvertToMoney(ThisDataObjects.MyAnnualExpenses1[Index - 1].AmountDue);
-                                ThisFormObjects.AnnualExpense1Name[Index].Text = ThisDataObjects.MyAnnualExpenses1[Index - 1].Name;
+                                ThisFormObjects.AnnualExpense1Amount[Index].Text = MyxEvents.MoneyTextBox_ConvertToMoney(ThisDataObjects.MyAnnualExpenses1[Prev].AmountDue);
+                                ThisFormObjects.AnnualExpense1Name[Index].Text = ThisDataObjects.MyAnnualExpenses1[Prev].Name;
                                 // The message uses the box text just written, so the amount shows
                                 // in the same money format as on the form.
                                 MessageBox.Show("Annual Expenses:\n\n" +
@@ -80,13 +80,14 @@ namespace MyFramework
                             {
                                 // Same Index - 1 placement as the first annual list; the form
                                 // boxes are again filled at Index.
-                                ThisDataObjects.MyAnnualExpenses2[Index - 1].OneTimeCycle = ThisDataObjects.MyAnnualExpenses2_Stored.OneTimeCycle;
-                                ThisDataObjects.MyAnnualExpenses2[Index - 1].AnnualCycle = ThisDataObjects.MyAnnualExpenses2_Stored.AnnualCycle;
-                                ThisDataObjects.MyAnnualExpenses2[Index - 1].DueDay = ThisDataObjects.MyAnnualExpenses2_Stored.DueDay;
-                                ThisDataObjects.MyAnnualExpenses2[Index - 1].Name = ThisDataObjects.MyAnnualExpenses2_Stored.Name;
-                                ThisDataObjects.MyAnnualExpenses2[Index - 1].AmountDue = ThisDataObjects.MyAnnualExpenses2_Stored.AmountDue;
-                                ThisFormObjects.AnnualExpense2Amount[Index].Text = MyxEvents.MoneyTextBox_ConvertToMoney(ThisDataObjects.MyAnnualExpenses2[Index - 1].AmountDue);
-                                ThisFormObjects.AnnualExpense2Name[Index].Text = ThisDataObjects.MyAnnualExpenses2[Index - 1].Name;
+                                int Prev = (Index + 11) % 12;
+                                ThisDataObjects.MyAnnualExpenses2[Prev].OneTimeCycle = ThisDataObjects.MyAnnualExpenses2_Stored.OneTimeCycle;
+                                ThisDataObjects.MyAnnualExpenses2[Prev].AnnualCycle = ThisDataObjects.MyAnnualExpenses2_Stored.AnnualCycle;
+                                ThisDataObjects.MyAnnualExpenses2[Prev].DueDay = ThisDataObjects.MyAnnualExpenses2_Stored.DueDay;
+                                ThisDataObjects.MyAnnualExpenses2[Prev].Name = ThisDataObjects.MyAnnualExpenses2_Stored.Name;
+                                ThisDataObjects.MyAnnualExpenses2[Prev].AmountDue = ThisDataObjects.MyAnnualExpenses2_Stored.AmountDue;
+                                ThisFormObjects.AnnualExpense2Amount[Index].Text = MyxEvents.MoneyTextBox_ConvertToMoney(ThisDataObjects.MyAnnualExpenses2[Prev].AmountDue);
+                                ThisFormObjects.AnnualExpense2Name[Index].Text = ThisDataObjects.MyAnnualExpenses2[Prev].Name;
                                 MessageBox.Show("Annual Expenses:\n\n" +
                                     "One time only payment of " + ThisFormObjects.AnnualExpense2Amount[Index].Text + " for \"" +
                                     ThisFormObjects.AnnualExpense2Name[Index].Text + "\" has been restored.");

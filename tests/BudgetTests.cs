@@ -280,6 +280,28 @@ namespace MyFramework.Tests
 		}
 
 		[Fact]
+		public void BackShiftToAGridStartingInJanuaryRestoresTheOneTimePaymentToDecember()
+		{
+			using (Harness Test = new Harness())
+			{
+				Test.Run(() =>
+				{
+					Form1 Main = Test.Start();
+					OpenDataPage(Main, "500", "0", Pay);
+					Main.CloseDataButton.PerformClick();
+					// December's one-time payment, stored when the calendar moved on into January.
+					ThisDataObjects.MyAnnualExpenses1_Stored.OneTimeCycle = true;
+					ThisDataObjects.MyAnnualExpenses1_Stored.Name = "Gift";
+					ThisDataObjects.MyAnnualExpenses1_Stored.AmountDue = 50;
+					ThisWorkObjects.MyMonths[0].This_Date.Month = 1;
+					ThisFormEvents.ShiftCalendarBackEvent(true);
+					Assert.Equal("Gift", ThisDataObjects.MyAnnualExpenses1[11].Name);
+					Assert.Contains(Test.Seen, S => S.Contains("One time only payment of " + Money(50) + " for \"Gift\" has been restored."));
+				});
+			}
+		}
+
+		[Fact]
 		public void MoneyAndPercentTextConvertsBothWaysAndStopsAtTheLimits()
 		{
 			// Money: "$1,234.50", a minus before the sign, no "-$0.00" for float noise.
