@@ -7,7 +7,7 @@ using Xunit;
 namespace MyFramework.Tests
 {
 	// ------------------------------------------------------
-	// USE: Data Page, Calendar Page, paid boxes, calendar date, timeline and banner (jobs 5-10),
+	// USE: Data Page, Calendar Page, paid boxes, calendar date, timeline and banner,
 	//      then the rules they rest on: money / percent boxes, pay periods, paid-box balances.
 	//
 	public class BudgetTests

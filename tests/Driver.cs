@@ -8,7 +8,7 @@ using MyFramework;
 namespace MyFramework.Tests
 {
 	// ------------------------------------------------------
-	// USE: Starts the program in a process of its own, for the jobs that end the process
+	// USE: Starts the program in a process of its own, for the paths that end the process
 	//      (MyxEvents.ForceProgram_Exit). Each argument answers one dialog in turn: a button's
 	//      text, or "type:TEXT" to fill the dialog's text box and press OK.
 	//      It prints each dialog it sees and RUNNING once the main window is up.

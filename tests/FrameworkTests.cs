@@ -9,7 +9,7 @@ using Xunit;
 namespace MyFramework.Tests
 {
 	// ------------------------------------------------------
-	// USE: Issue 2 - start-up, trial and activation, damaged files, security key and the main window
+	// USE: Start-up, trial and activation, damaged files, security key and the main window
 	//
 	public class FrameworkTests
 	{

@@ -8,7 +8,7 @@ using Xunit;
 namespace MyFramework.Tests
 {
 	// ------------------------------------------------------
-	// USE: Job 11: the Help buttons open their help forms (text, the section's values, changes
+	// USE: The Help buttons open their help forms (text, the section's values, changes
 	//      written back to the main window), Help > Show Help Buttons, and the Program Guide.
 	//
 	public class HelpTests
