@@ -8,9 +8,9 @@ namespace MyFramework
         /// </summary>
         public class Date
         {
-        int IntItem1=0;
-        int IntItem2=0;
-        int IntItem3=0;
+        int MonthNumber=0;
+        int DayNumber=0;
+        int YearNumber=0;
 
 //Days from the first day of the year. Month
         int Jan=0;
@@ -35,51 +35,51 @@ namespace MyFramework
         public Date(){}
         public Date(int ThisMonth,int ThisDay,int ThisYear)
         {
-            IntItem1 = ThisMonth;
-            IntItem2 = ThisDay;
-            IntItem3 = ThisYear;
+            MonthNumber = ThisMonth;
+            DayNumber = ThisDay;
+            YearNumber = ThisYear;
         }
 
         public int Month{
 
-            get{return IntItem1;}
+            get{return MonthNumber;}
             set
             {
-                IntItem1 = value;
+                MonthNumber = value;
 
                 // Month wraps and carries into the year, so setting 13 gives January of the next
                 // year and 0 gives December of the previous; only one step of overflow is handled.
-                if(IntItem1 > 12)
+                if(MonthNumber > 12)
                 {
-                    IntItem1 = 1;
-                    IntItem3 += 1;
+                    MonthNumber = 1;
+                    YearNumber += 1;
                 }
 
-                if(IntItem1 < 1)
+                if(MonthNumber < 1)
                 {
-                    IntItem1 = 12;
-                    IntItem3 -= 1;
+                    MonthNumber = 12;
+                    YearNumber -= 1;
                 }
             }
         }
 
         public int Day{
 
-            get{return IntItem2;}
-            set{IntItem2 = value;}
+            get{return DayNumber;}
+            set{DayNumber = value;}
         }
 
         public int Year{
 
-            get{return IntItem3;}
-            set{IntItem3 = value;}
+            get{return YearNumber;}
+            set{YearNumber = value;}
         }
 
         public string Label{
 
             get
             {
-                return IntItem1.ToString()+ "/" + IntItem2.ToString()+  "/" + IntItem3.ToString();
+                return MonthNumber.ToString()+ "/" + DayNumber.ToString()+  "/" + YearNumber.ToString();
             }
             
         }
@@ -87,7 +87,7 @@ namespace MyFramework
         public string LongLabel{
             get
             {
-                return DayName + ", " + MonthName + " " + IntItem2.ToString() + ", " + IntItem3.ToString();
+                return DayName + ", " + MonthName + " " + DayNumber.ToString() + ", " + YearNumber.ToString();
             }
             set
             {
@@ -95,40 +95,40 @@ namespace MyFramework
                 // skipped, the month is the word up to the next space, the day runs to the comma,
                 // then exactly four year digits follow one space.
                 char[] ArrayChar = value.ToCharArray();
-                int ChCt = 0;
+                int CharIndex = 0;
                 // A label missing any of the separators runs past the array end and throws
                 // IndexOutOfRangeException.
-                while (ArrayChar[ChCt] != ' ')
+                while (ArrayChar[CharIndex] != ' ')
                 {
-                    ChCt += 1;
+                    CharIndex += 1;
                 }
-                ChCt += 1;
-                string ts = "";
-                while (ArrayChar[ChCt] != ' ')
+                CharIndex += 1;
+                string Word = "";
+                while (ArrayChar[CharIndex] != ' ')
                 {
-                    ts += ArrayChar[ChCt].ToString();
-                    ChCt += 1;
+                    Word += ArrayChar[CharIndex];
+                    CharIndex += 1;
                 }
                 // An unrecognised month word leaves the month unchanged, as MonthName's setter
                 // ignores it.
-                MonthName = ts;
-                ChCt += 1;
-                ts = "";
-                while (ArrayChar[ChCt] != ',')
+                MonthName = Word;
+                CharIndex += 1;
+                Word = "";
+                while (ArrayChar[CharIndex] != ',')
                 {
-                    ts += ArrayChar[ChCt].ToString();
-                    ChCt += 1;
+                    Word += ArrayChar[CharIndex];
+                    CharIndex += 1;
                 }
                 // Throws FormatException if the text before the comma is not a number.
-                IntItem2 = System.Convert.ToInt32(ts);
-                ChCt += 1;
-                ChCt += 1;
-                ts = "";
-                ts += ArrayChar[ChCt];
-                ts += ArrayChar[ChCt+1];
-                ts += ArrayChar[ChCt+2];
-                ts += ArrayChar[ChCt+3];
-                IntItem3 = System.Convert.ToInt32(ts);
+                DayNumber = System.Convert.ToInt32(Word);
+                CharIndex += 1;
+                CharIndex += 1;
+                Word = "";
+                Word += ArrayChar[CharIndex];
+                Word += ArrayChar[CharIndex+1];
+                Word += ArrayChar[CharIndex+2];
+                Word += ArrayChar[CharIndex+3];
+                YearNumber = System.Convert.ToInt32(Word);
 
             }
         }
@@ -137,7 +137,7 @@ namespace MyFramework
         /// Counts forward from Value 733023, taken as Sunday (1), cycling 1..7, so it is linear in
         /// the date's distance from that point.
         /// </summary>
-        int WeekdDayNumber()
+        int WeekdayNumber()
         {
             // The offset from 733023 is reduced to 0..6, so dates before it count the same way.
             int ThisValue = Value - 733023;
@@ -161,12 +161,12 @@ namespace MyFramework
             {
                 // Each test re-runs the day-counting loop; keep the order Sunday..Saturday
                 // matching numbers 1..7.
-                if (WeekdDayNumber() == 1) return "Sunday";
-                if (WeekdDayNumber() == 2) return "Monday";
-                if (WeekdDayNumber() == 3) return "Tuesday";
-                if (WeekdDayNumber() == 4) return "Wednesday";
-                if (WeekdDayNumber() == 5) return "Thursday";
-                if (WeekdDayNumber() == 6) return "Friday";
+                if (WeekdayNumber() == 1) return "Sunday";
+                if (WeekdayNumber() == 2) return "Monday";
+                if (WeekdayNumber() == 3) return "Tuesday";
+                if (WeekdayNumber() == 4) return "Wednesday";
+                if (WeekdayNumber() == 5) return "Thursday";
+                if (WeekdayNumber() == 6) return "Friday";
                 return "Saturday";
             }
 
@@ -182,62 +182,62 @@ namespace MyFramework
             get
             {
                 //365 days to a year
-                int Yr = IntItem3* 365;
+                int YearDays = YearNumber* 365;
                 
 
                 //Days from the first day of the year. Month
                 //under the current
-                int Months = 0;
-                int ThisDay = IntItem2;
-                if (IntItem1 == 1) Months = Jan;
+                int DaysBeforeMonth = 0;
+                int ThisDay = DayNumber;
+                if (MonthNumber == 1) DaysBeforeMonth = Jan;
 
-                if (IntItem1 == 2) Months = Feb;
+                if (MonthNumber == 2) DaysBeforeMonth = Feb;
 
-                if (IntItem1 == 3)
+                if (MonthNumber == 3)
                 {
-                    bool Whole = false;
+                    bool Leap = false;
                     // Leap years are only 2012, 2016, ... 2296; earlier leap years and
                     // January/February of leap years get no extra day.
                     for (int ix = 2012; ix != 2300; ix += 4)
                     {
 
-                        if (ix == IntItem3)
+                        if (ix == YearNumber)
                         {
-                            Whole = true;
+                            Leap = true;
                         }
                     }
 
-                    if (Whole == false)
+                    if (Leap == false)
                     {
-                        Months = Mar;
+                        DaysBeforeMonth = Mar;
                     }
                     else
                     {
-                        Months = Mar + 1;
+                        DaysBeforeMonth = Mar + 1;
                     }
                 }
 
-                if (IntItem1 == 4) Months = Apr;
+                if (MonthNumber == 4) DaysBeforeMonth = Apr;
 
-                if (IntItem1 == 5) Months = May;
+                if (MonthNumber == 5) DaysBeforeMonth = May;
 
-                if (IntItem1 == 6) Months = Jun;
+                if (MonthNumber == 6) DaysBeforeMonth = Jun;
 
-                if (IntItem1 == 7) Months = Jul;
+                if (MonthNumber == 7) DaysBeforeMonth = Jul;
 
-                if (IntItem1 == 8) Months = Aug;
+                if (MonthNumber == 8) DaysBeforeMonth = Aug;
 
-                if (IntItem1 == 9) Months = Sep;
+                if (MonthNumber == 9) DaysBeforeMonth = Sep;
 
-                if (IntItem1 == 10) Months = Oct;
+                if (MonthNumber == 10) DaysBeforeMonth = Oct;
 
-                if (IntItem1 == 11) Months = Nov;
+                if (MonthNumber == 11) DaysBeforeMonth = Nov;
 
-                if (IntItem1 == 12) Months = Dec;
+                if (MonthNumber == 12) DaysBeforeMonth = Dec;
 
-                if (IntItem1 > 3 && ListedLeapYear(IntItem3)) Months += 1;
+                if (MonthNumber > 3 && ListedLeapYear(YearNumber)) DaysBeforeMonth += 1;
 
-                return Yr + LeapDaysBefore(IntItem3) + Months + ThisDay;
+                return YearDays + LeapDaysBefore(YearNumber) + DaysBeforeMonth + ThisDay;
             }
 
             // Inverse of the getter: steps up whole years (366 days for listed leap years) until
@@ -259,22 +259,22 @@ namespace MyFramework
                 }
                 ThisYear -= 1;
                 ThisDay -= ListedLeapYear(ThisYear) ? 366 : 365;
-                IntItem3 = ThisYear;
+                YearNumber = ThisYear;
 
                 bool Leap = false;
                 int ix = 2012;
                 // The March boundary moves to 60 in listed leap years, matching the getter's Mar +
                 // 1.
-                int SubsMarch = Mar;
+                int DaysBeforeMarch = Mar;
                 while (ix != 2300)
                 {
 
-                    if (ix == IntItem3) { Leap = true;  } 
+                    if (ix == YearNumber) { Leap = true;  } 
                     ix += 4;
                 }
                 if (Leap == true)
                 {
-                    SubsMarch++;
+                    DaysBeforeMarch++;
                 }
 
                 //Establish the proper month.
@@ -282,10 +282,10 @@ namespace MyFramework
 
                 ThisDay = value - ThisDay;
                 // After February 29 the rest of a leap year counts as in any other year.
-                if (Leap == true && ThisDay > SubsMarch)
+                if (Leap == true && ThisDay > DaysBeforeMarch)
                 {
                     ThisDay -= 1;
-                    SubsMarch = Mar;
+                    DaysBeforeMarch = Mar;
                 }
 
                 // Boundaries are tested from December down so the first match is the month
@@ -335,10 +335,10 @@ namespace MyFramework
                     MonthCal = 4;
                     ThisDay -= Apr;
                 }
-                else if (ThisDay > SubsMarch)
+                else if (ThisDay > DaysBeforeMarch)
                 {
                     MonthCal = 3;
-                    ThisDay -= SubsMarch;
+                    ThisDay -= DaysBeforeMarch;
                 }
                 else if (ThisDay > Feb)
                 {
@@ -352,8 +352,8 @@ namespace MyFramework
                 }
 
                 // A remainder of 0 matches no branch and leaves month 0.
-                IntItem1 = MonthCal;
-                IntItem2 = ThisDay;
+                MonthNumber = MonthCal;
+                DayNumber = ThisDay;
 
             }
         }
@@ -372,36 +372,36 @@ namespace MyFramework
 
             get
             {
-                if(IntItem1 == 1) return("January");
-                if(IntItem1 == 2) return("February");
-                if(IntItem1 == 3) return("March");
-                if(IntItem1 == 4) return("April");
-                if(IntItem1 == 5) return("May");
-                if(IntItem1 == 6) return("June");
-                if(IntItem1 == 7) return("July");
-                if(IntItem1 == 8) return("August");
-                if(IntItem1 == 9) return("September");
-                if (IntItem1 == 10) return ("October");
-                if(IntItem1 == 11) return("November");
-                if(IntItem1 == 12) return("December");
+                if(MonthNumber == 1) return("January");
+                if(MonthNumber == 2) return("February");
+                if(MonthNumber == 3) return("March");
+                if(MonthNumber == 4) return("April");
+                if(MonthNumber == 5) return("May");
+                if(MonthNumber == 6) return("June");
+                if(MonthNumber == 7) return("July");
+                if(MonthNumber == 8) return("August");
+                if(MonthNumber == 9) return("September");
+                if (MonthNumber == 10) return ("October");
+                if(MonthNumber == 11) return("November");
+                if(MonthNumber == 12) return("December");
                 // Months outside 1..12 yield the literal text "null", not a null reference.
                 return("null");
             }
 
             set
             {
-                if(value == "January") IntItem1 = 1;
-                if(value == "February") IntItem1 = 2;
-                if(value == "March") IntItem1 = 3;
-                if(value == "April") IntItem1 = 4;
-                if(value == "May") IntItem1 = 5;
-                if(value == "June") IntItem1 = 6;
-                if(value == "July") IntItem1 = 7;
-                if(value == "August") IntItem1 = 8;
-                if(value == "September") IntItem1 = 9;
-                if(value == "October") IntItem1 = 10;
-                if(value == "November") IntItem1 = 11;
-                if(value == "December") IntItem1 = 12;
+                if(value == "January") MonthNumber = 1;
+                if(value == "February") MonthNumber = 2;
+                if(value == "March") MonthNumber = 3;
+                if(value == "April") MonthNumber = 4;
+                if(value == "May") MonthNumber = 5;
+                if(value == "June") MonthNumber = 6;
+                if(value == "July") MonthNumber = 7;
+                if(value == "August") MonthNumber = 8;
+                if(value == "September") MonthNumber = 9;
+                if(value == "October") MonthNumber = 10;
+                if(value == "November") MonthNumber = 11;
+                if(value == "December") MonthNumber = 12;
             }
         }
 
