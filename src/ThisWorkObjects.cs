@@ -189,8 +189,7 @@ namespace MyFramework
 						// after the first; month 0 takes the entered balances as they are.
 						// Example: a 1200 balance at 12 APR gains 1200 * 0.12 / 12 = 12, giving
 						// 1212.
-						double iTemp = LoansOwedIN[iCount] * (ThisDataObjects.MyLoans[iCount].APR / 100) / 12;
-						LoansOwedIN[iCount] += iTemp;
+						LoansOwedIN[iCount] += LoansOwedIN[iCount] * (ThisDataObjects.MyLoans[iCount].APR / 100) / 12;
 					}
 					iCount += 1;
 				}
@@ -335,29 +334,29 @@ namespace MyFramework
 				PayPeriod2_Bills = new double[10];
 				PayPeriod3_Bills = new double[10];
 				
-				Date Date1 = new Date();
+				Date DueDate = new Date();
 				for (int i = 0; i != 10; i++)
 				{
-					Date1.Value = This_Date.Value;
-					Date1.Day = ThisDataObjects.MyBills[i].DueDay;
+					DueDate.Value = This_Date.Value;
+					DueDate.Day = ThisDataObjects.MyBills[i].DueDay;
 					
 					// Moves Bill Due Date back by the reminder days with AutoPay Off
 					if (ThisDataObjects.MyBills[i].AutoPay == false)
-						Date1.Value = Date1.Value - ThisDataObjects.ReminderDays.Value;
+						DueDate.Value = DueDate.Value - ThisDataObjects.ReminderDays.Value;
 					
 					
 					// A due date that falls before the first pay day, or that the reminder offset
 					// pushed into the previous month, belongs to next month's occurrence and is
 					// moved forward one month.
-					if (Date1.Value < This_Date.Value | Date1.Day < PayPeriod1_Date.Day)
+					if (DueDate.Value < This_Date.Value | DueDate.Day < PayPeriod1_Date.Day)
 					{
-						Date1.Month += 1;
+						DueDate.Month += 1;
 					}
 					// Bills deducted from check per PayPeriod
 					// this is where the schedule is determined
 					if (PayPeriod2_Date.Value != 0)
 					{
-						if (Date1.Value >= PayPeriod1_Date.Value & Date1.Value < PayPeriod2_Date.Value)
+						if (DueDate.Value >= PayPeriod1_Date.Value & DueDate.Value < PayPeriod2_Date.Value)
 						{
 							// PayPeriod1 deductions
 							PayPeriod1_Bills[i] = ThisDataObjects.MyBills[i].AmountDue;
@@ -367,8 +366,8 @@ namespace MyFramework
 							if (PayPeriod3_Date.Value != 0)
 							{
 								// PayPeriod3 deductions
-								Date1.Month += 1;
-								if (Date1.Value >= PayPeriod3_Date.Value & Date1.Value < PayPeriod4_Date.Value)
+								DueDate.Month += 1;
+								if (DueDate.Value >= PayPeriod3_Date.Value & DueDate.Value < PayPeriod4_Date.Value)
 								{
 									PayPeriod3_Bills[i] = ThisDataObjects.MyBills[i].AmountDue;
 								}
@@ -378,12 +377,12 @@ namespace MyFramework
 						{
 							if (PayPeriod3_Date.Value != 0)
 							{
-								if (Date1.Value >= PayPeriod2_Date.Value & Date1.Value < PayPeriod3_Date.Value)
+								if (DueDate.Value >= PayPeriod2_Date.Value & DueDate.Value < PayPeriod3_Date.Value)
 								{
 									// PayPeriod2 deductions
 									PayPeriod2_Bills[i] = ThisDataObjects.MyBills[i].AmountDue;
 								}
-								else if (Date1.Value >= PayPeriod3_Date.Value & Date1.Value < PayPeriod4_Date.Value)
+								else if (DueDate.Value >= PayPeriod3_Date.Value & DueDate.Value < PayPeriod4_Date.Value)
 								{
 									// PayPeriod3 deductions
 									PayPeriod3_Bills[i] = ThisDataObjects.MyBills[i].AmountDue;
@@ -392,7 +391,7 @@ namespace MyFramework
 							else
 							{
 								// PayPeriod2 deductions
-								if (Date1.Value >= PayPeriod2_Date.Value & Date1.Value < PayPeriod4_Date.Value)
+								if (DueDate.Value >= PayPeriod2_Date.Value & DueDate.Value < PayPeriod4_Date.Value)
 								{
 									PayPeriod2_Bills[i] = ThisDataObjects.MyBills[i].AmountDue;
 								}
@@ -407,7 +406,7 @@ namespace MyFramework
 							PayPeriod1_Bills[i] = ThisDataObjects.MyBills[i].AmountDue;
 						else
 						{
-							if (Date1.Value >= PayPeriod1_Date.Value & Date1.Value < PayPeriod4_Date.Value)
+							if (DueDate.Value >= PayPeriod1_Date.Value & DueDate.Value < PayPeriod4_Date.Value)
 							{
 								PayPeriod1_Bills[i] = ThisDataObjects.MyBills[i].AmountDue;
 							}
@@ -433,8 +432,8 @@ namespace MyFramework
 				
 				
 				
-				Date Date1 = new Date();
-				Date1.Value = This_Date.Value;
+				Date DueDate = new Date();
+				DueDate.Value = This_Date.Value;
 				
 				for (int i = 0; i != 12; i++)
 				{
@@ -445,11 +444,11 @@ namespace MyFramework
 						// 12 on, only entries flagged AnnualCycle repeat.
 						if (Index < 12 | (Index > 11 & ThisDataObjects.MyAnnualExpenses1[i].AnnualCycle))
 						{
-							Date1.Day = ThisDataObjects.MyAnnualExpenses1[i].DueDay;
+							DueDate.Day = ThisDataObjects.MyAnnualExpenses1[i].DueDay;
 							
 							if (PayPeriod2_Date.Value == 0 &PayPeriod3_Date.Value == 0)
 							{
-								if (Date1.Value >= PayPeriod1_Date.Value & ThisDataObjects.MyAnnualExpenses1[i].AmountDue != 0)
+								if (DueDate.Value >= PayPeriod1_Date.Value & ThisDataObjects.MyAnnualExpenses1[i].AmountDue != 0)
 								{
 									PayPeriod1_AnnualExpenses[0] = ThisDataObjects.MyAnnualExpenses1[i].AmountDue;
 									AnnualExpenseName_1 = ThisDataObjects.MyAnnualExpenses1[i].Name;
@@ -457,12 +456,12 @@ namespace MyFramework
 							}
 							else if (PayPeriod3_Date.Value == 0)
 							{
-								if (Date1.Value >= PayPeriod1_Date.Value & Date1.Value < PayPeriod2_Date.Value & ThisDataObjects.MyAnnualExpenses1[i].AmountDue != 0)
+								if (DueDate.Value >= PayPeriod1_Date.Value & DueDate.Value < PayPeriod2_Date.Value & ThisDataObjects.MyAnnualExpenses1[i].AmountDue != 0)
 								{
 									PayPeriod1_AnnualExpenses[0] = ThisDataObjects.MyAnnualExpenses1[i].AmountDue;
 									AnnualExpenseName_1 = ThisDataObjects.MyAnnualExpenses1[i].Name;
 								}
-								else if (Date1.Value >= PayPeriod2_Date.Value & ThisDataObjects.MyAnnualExpenses1[i].AmountDue != 0)
+								else if (DueDate.Value >= PayPeriod2_Date.Value & ThisDataObjects.MyAnnualExpenses1[i].AmountDue != 0)
 								{
 									PayPeriod2_AnnualExpenses[0] = ThisDataObjects.MyAnnualExpenses1[i].AmountDue;
 									AnnualExpenseName_1 = ThisDataObjects.MyAnnualExpenses1[i].Name;
@@ -470,17 +469,17 @@ namespace MyFramework
 							}
 							else
 							{
-								if (Date1.Value >= PayPeriod1_Date.Value & Date1.Value < PayPeriod2_Date.Value & ThisDataObjects.MyAnnualExpenses1[i].AmountDue != 0)
+								if (DueDate.Value >= PayPeriod1_Date.Value & DueDate.Value < PayPeriod2_Date.Value & ThisDataObjects.MyAnnualExpenses1[i].AmountDue != 0)
 								{
 									PayPeriod1_AnnualExpenses[0] = ThisDataObjects.MyAnnualExpenses1[i].AmountDue;
 									AnnualExpenseName_1 = ThisDataObjects.MyAnnualExpenses1[i].Name;
 								}
-								else if (Date1.Value >= PayPeriod2_Date.Value & Date1.Value < PayPeriod3_Date.Value & ThisDataObjects.MyAnnualExpenses1[i].AmountDue != 0)
+								else if (DueDate.Value >= PayPeriod2_Date.Value & DueDate.Value < PayPeriod3_Date.Value & ThisDataObjects.MyAnnualExpenses1[i].AmountDue != 0)
 								{
 									PayPeriod2_AnnualExpenses[0] = ThisDataObjects.MyAnnualExpenses1[i].AmountDue;
 									AnnualExpenseName_1 = ThisDataObjects.MyAnnualExpenses1[i].Name;
 								}
-								else if (Date1.Value >= PayPeriod2_Date.Value & ThisDataObjects.MyAnnualExpenses1[i].AmountDue != 0)
+								else if (DueDate.Value >= PayPeriod2_Date.Value & ThisDataObjects.MyAnnualExpenses1[i].AmountDue != 0)
 								{
 									PayPeriod3_AnnualExpenses[0] = ThisDataObjects.MyAnnualExpenses1[i].AmountDue;
 									AnnualExpenseName_1 = ThisDataObjects.MyAnnualExpenses1[i].Name;
@@ -494,16 +493,16 @@ namespace MyFramework
 							if (iNext == 12)
 							{
 								iNext = 0;
-								Date1.Year += 1;
+								DueDate.Year += 1;
 							}
 							if (Index + 1 < 12 | (Index + 1 > 11 & ThisDataObjects.MyAnnualExpenses1[iNext].AnnualCycle))
 							{
-								Date1.Day = ThisDataObjects.MyAnnualExpenses1[iNext].DueDay;
-								Date1.Month = ThisDataObjects.MyAnnualExpenses1[iNext].MonthNumber;
+								DueDate.Day = ThisDataObjects.MyAnnualExpenses1[iNext].DueDay;
+								DueDate.Month = ThisDataObjects.MyAnnualExpenses1[iNext].MonthNumber;
 								
 								if (PayPeriod2_Date.Value == 0 &PayPeriod3_Date.Value == 0)
 								{
-									if (Date1.Value < PayPeriod4_Date.Value & ThisDataObjects.MyAnnualExpenses1[iNext].AmountDue != 0)
+									if (DueDate.Value < PayPeriod4_Date.Value & ThisDataObjects.MyAnnualExpenses1[iNext].AmountDue != 0)
 									{
 										PayPeriod1_AnnualExpenses[0] += ThisDataObjects.MyAnnualExpenses1[iNext].AmountDue;
 										if (AnnualExpenseName_1 != "") AnnualExpenseName_1 = AnnualExpenseName_1 + " & " + ThisDataObjects.MyAnnualExpenses1[iNext].Name;
@@ -512,7 +511,7 @@ namespace MyFramework
 								}
 								else if (PayPeriod3_Date.Value == 0)
 								{
-									if (Date1.Value < PayPeriod4_Date.Value & ThisDataObjects.MyAnnualExpenses1[iNext].AmountDue != 0)
+									if (DueDate.Value < PayPeriod4_Date.Value & ThisDataObjects.MyAnnualExpenses1[iNext].AmountDue != 0)
 									{
 										PayPeriod2_AnnualExpenses[0] += ThisDataObjects.MyAnnualExpenses1[iNext].AmountDue;
 										if (AnnualExpenseName_1 != "") AnnualExpenseName_1 = AnnualExpenseName_1 + " & " + ThisDataObjects.MyAnnualExpenses1[iNext].Name;
@@ -521,7 +520,7 @@ namespace MyFramework
 								}
 								else
 								{
-									if (Date1.Value < PayPeriod4_Date.Value & ThisDataObjects.MyAnnualExpenses1[iNext].AmountDue != 0)
+									if (DueDate.Value < PayPeriod4_Date.Value & ThisDataObjects.MyAnnualExpenses1[iNext].AmountDue != 0)
 									{
 										PayPeriod3_AnnualExpenses[0] += ThisDataObjects.MyAnnualExpenses1[iNext].AmountDue;
 										if (AnnualExpenseName_1 != "") AnnualExpenseName_1 = AnnualExpenseName_1 + " & " + ThisDataObjects.MyAnnualExpenses1[iNext].Name;
@@ -533,8 +532,8 @@ namespace MyFramework
 					}
 				} // i loop
 				
-				Date1 = new Date();
-				Date1.Value = This_Date.Value;
+				DueDate = new Date();
+				DueDate.Value = This_Date.Value;
 				
 				for (int i = 0; i != 12; i++)
 				{
@@ -543,11 +542,11 @@ namespace MyFramework
 					{
 						if (Index < 12 | (Index > 11 & ThisDataObjects.MyAnnualExpenses2[i].AnnualCycle))
 						{
-							Date1.Day = ThisDataObjects.MyAnnualExpenses2[i].DueDay;
+							DueDate.Day = ThisDataObjects.MyAnnualExpenses2[i].DueDay;
 							
 							if (PayPeriod2_Date.Value == 0 &PayPeriod3_Date.Value == 0)
 							{
-								if (Date1.Value >= PayPeriod1_Date.Value & ThisDataObjects.MyAnnualExpenses2[i].AmountDue != 0)
+								if (DueDate.Value >= PayPeriod1_Date.Value & ThisDataObjects.MyAnnualExpenses2[i].AmountDue != 0)
 								{
 									PayPeriod1_AnnualExpenses[1] = ThisDataObjects.MyAnnualExpenses2[i].AmountDue;
 									AnnualExpenseName_2 = ThisDataObjects.MyAnnualExpenses2[i].Name;
@@ -555,12 +554,12 @@ namespace MyFramework
 							}
 							else if (PayPeriod3_Date.Value == 0)
 							{
-								if (Date1.Value >= PayPeriod1_Date.Value & Date1.Value < PayPeriod2_Date.Value & ThisDataObjects.MyAnnualExpenses2[i].AmountDue != 0)
+								if (DueDate.Value >= PayPeriod1_Date.Value & DueDate.Value < PayPeriod2_Date.Value & ThisDataObjects.MyAnnualExpenses2[i].AmountDue != 0)
 								{
 									PayPeriod1_AnnualExpenses[1] = ThisDataObjects.MyAnnualExpenses2[i].AmountDue;
 									AnnualExpenseName_2 = ThisDataObjects.MyAnnualExpenses2[i].Name;
 								}
-								else if (Date1.Value >= PayPeriod2_Date.Value & ThisDataObjects.MyAnnualExpenses2[i].AmountDue != 0)
+								else if (DueDate.Value >= PayPeriod2_Date.Value & ThisDataObjects.MyAnnualExpenses2[i].AmountDue != 0)
 								{
 									PayPeriod2_AnnualExpenses[1] = ThisDataObjects.MyAnnualExpenses2[i].AmountDue;
 									AnnualExpenseName_2 = ThisDataObjects.MyAnnualExpenses2[i].Name;
@@ -568,17 +567,17 @@ namespace MyFramework
 							}
 							else
 							{
-								if (Date1.Value >= PayPeriod1_Date.Value & Date1.Value < PayPeriod2_Date.Value & ThisDataObjects.MyAnnualExpenses2[i].AmountDue != 0)
+								if (DueDate.Value >= PayPeriod1_Date.Value & DueDate.Value < PayPeriod2_Date.Value & ThisDataObjects.MyAnnualExpenses2[i].AmountDue != 0)
 								{
 									PayPeriod1_AnnualExpenses[1] = ThisDataObjects.MyAnnualExpenses2[i].AmountDue;
 									AnnualExpenseName_2 = ThisDataObjects.MyAnnualExpenses2[i].Name;
 								}
-								else if (Date1.Value >= PayPeriod2_Date.Value & Date1.Value < PayPeriod3_Date.Value & ThisDataObjects.MyAnnualExpenses2[i].AmountDue != 0)
+								else if (DueDate.Value >= PayPeriod2_Date.Value & DueDate.Value < PayPeriod3_Date.Value & ThisDataObjects.MyAnnualExpenses2[i].AmountDue != 0)
 								{
 									PayPeriod2_AnnualExpenses[1] = ThisDataObjects.MyAnnualExpenses2[i].AmountDue;
 									AnnualExpenseName_2 = ThisDataObjects.MyAnnualExpenses2[i].Name;
 								}
-								else if (Date1.Value >= PayPeriod2_Date.Value & ThisDataObjects.MyAnnualExpenses2[i].AmountDue != 0)
+								else if (DueDate.Value >= PayPeriod2_Date.Value & ThisDataObjects.MyAnnualExpenses2[i].AmountDue != 0)
 								{
 									PayPeriod3_AnnualExpenses[1] = ThisDataObjects.MyAnnualExpenses2[i].AmountDue;
 									AnnualExpenseName_2 = ThisDataObjects.MyAnnualExpenses2[i].Name;
@@ -590,18 +589,18 @@ namespace MyFramework
 							if (iNext == 12)
 							{
 								iNext = 0;
-								Date1.Year += 1;
+								DueDate.Year += 1;
 							}
 							
 							if (Index + 1 < 12 | (Index + 1 > 11 & ThisDataObjects.MyAnnualExpenses2[iNext].AnnualCycle))
 							{
 								
-								Date1.Day = ThisDataObjects.MyAnnualExpenses2[iNext].DueDay;
-								Date1.Month = ThisDataObjects.MyAnnualExpenses2[iNext].MonthNumber;
+								DueDate.Day = ThisDataObjects.MyAnnualExpenses2[iNext].DueDay;
+								DueDate.Month = ThisDataObjects.MyAnnualExpenses2[iNext].MonthNumber;
 								
 								if (PayPeriod2_Date.Value == 0 &PayPeriod3_Date.Value == 0)
 								{
-									if (Date1.Value < PayPeriod4_Date.Value & ThisDataObjects.MyAnnualExpenses2[iNext].AmountDue != 0)
+									if (DueDate.Value < PayPeriod4_Date.Value & ThisDataObjects.MyAnnualExpenses2[iNext].AmountDue != 0)
 									{
 										PayPeriod1_AnnualExpenses[1] += ThisDataObjects.MyAnnualExpenses2[iNext].AmountDue;
 										if (AnnualExpenseName_2 != "") AnnualExpenseName_2 = AnnualExpenseName_2 + " & " + ThisDataObjects.MyAnnualExpenses2[iNext].Name;
@@ -610,7 +609,7 @@ namespace MyFramework
 								} 
 								else if (PayPeriod3_Date.Value == 0)
 								{
-									if (Date1.Value < PayPeriod4_Date.Value & ThisDataObjects.MyAnnualExpenses2[iNext].AmountDue != 0)
+									if (DueDate.Value < PayPeriod4_Date.Value & ThisDataObjects.MyAnnualExpenses2[iNext].AmountDue != 0)
 									{
 										PayPeriod2_AnnualExpenses[1] += ThisDataObjects.MyAnnualExpenses2[iNext].AmountDue;
 										if (AnnualExpenseName_2 != "") AnnualExpenseName_2 = AnnualExpenseName_2 + " & " + ThisDataObjects.MyAnnualExpenses2[iNext].Name;
@@ -619,7 +618,7 @@ namespace MyFramework
 								}
 								else
 								{
-									if (Date1.Value < PayPeriod4_Date.Value & ThisDataObjects.MyAnnualExpenses2[iNext].AmountDue != 0)
+									if (DueDate.Value < PayPeriod4_Date.Value & ThisDataObjects.MyAnnualExpenses2[iNext].AmountDue != 0)
 									{
 										PayPeriod3_AnnualExpenses[1] += ThisDataObjects.MyAnnualExpenses2[iNext].AmountDue;
 										if (AnnualExpenseName_2 != "") AnnualExpenseName_2 = AnnualExpenseName_2 + " & " + ThisDataObjects.MyAnnualExpenses2[iNext].Name;
@@ -670,34 +669,34 @@ namespace MyFramework
 				PayPeriod2_Loans = new double[6];
 				PayPeriod3_Loans = new double[6];
 				
-				Date Date1 = new Date();
+				Date DueDate = new Date();
 				for (int i = 0; i != 6; i++)
 				{
-					Date1.Value = This_Date.Value;
-					Date1.Day = ThisDataObjects.MyLoans[i].DueDay;
+					DueDate.Value = This_Date.Value;
+					DueDate.Day = ThisDataObjects.MyLoans[i].DueDay;
 					
 					// Moves Loan Due Date back by the reminder days with AutoPay Off
 					if (ThisDataObjects.MyLoans[i].AutoPay == false)
-						Date1.Value = Date1.Value - ThisDataObjects.ReminderDays.Value;
+						DueDate.Value = DueDate.Value - ThisDataObjects.ReminderDays.Value;
 					
 					
-					if (Date1.Value < This_Date.Value | Date1.Day < PayPeriod1_Date.Day)
+					if (DueDate.Value < This_Date.Value | DueDate.Day < PayPeriod1_Date.Day)
 					{
-						Date1.Month += 1;
+						DueDate.Month += 1;
 					}
 					// Loans deducted from check per PayPeriod
 					// this is where the schedule is determined
 					if (PayPeriod2_Date.Value != 0)
 					{
-						if (Date1.Value >= PayPeriod1_Date.Value & Date1.Value < PayPeriod2_Date.Value)
+						if (DueDate.Value >= PayPeriod1_Date.Value & DueDate.Value < PayPeriod2_Date.Value)
 						{
 							// PayPeriod1 deductions
 							PayPeriod1_Loans[i] = ThisDataObjects.MyLoans[i].AmountDue;
 							if (PayPeriod3_Date.Value != 0)
 							{
 								// PayPeriod3 deductions
-								Date1.Month += 1;
-								if (Date1.Value >= PayPeriod3_Date.Value & Date1.Value < PayPeriod4_Date.Value)
+								DueDate.Month += 1;
+								if (DueDate.Value >= PayPeriod3_Date.Value & DueDate.Value < PayPeriod4_Date.Value)
 								{
 									PayPeriod3_Loans[i] = ThisDataObjects.MyLoans[i].AmountDue;
 								}
@@ -707,12 +706,12 @@ namespace MyFramework
 						{
 							if (PayPeriod3_Date.Value != 0)
 							{
-								if (Date1.Value >= PayPeriod2_Date.Value & Date1.Value < PayPeriod3_Date.Value)
+								if (DueDate.Value >= PayPeriod2_Date.Value & DueDate.Value < PayPeriod3_Date.Value)
 								{
 									// PayPeriod2 deductions
 									PayPeriod2_Loans[i] = ThisDataObjects.MyLoans[i].AmountDue;
 								}
-								else if (Date1.Value >= PayPeriod3_Date.Value & Date1.Value < PayPeriod4_Date.Value)
+								else if (DueDate.Value >= PayPeriod3_Date.Value & DueDate.Value < PayPeriod4_Date.Value)
 								{
 									// PayPeriod3 deductions
 									PayPeriod3_Loans[i] = ThisDataObjects.MyLoans[i].AmountDue;
@@ -721,7 +720,7 @@ namespace MyFramework
 							else
 							{
 								// PayPeriod2 deductions
-								if (Date1.Value >= PayPeriod2_Date.Value & Date1.Value < PayPeriod4_Date.Value)
+								if (DueDate.Value >= PayPeriod2_Date.Value & DueDate.Value < PayPeriod4_Date.Value)
 								{
 									PayPeriod2_Loans[i] = ThisDataObjects.MyLoans[i].AmountDue;
 								}
@@ -735,7 +734,7 @@ namespace MyFramework
 						else
 						{
 							// PayPeriod1 deductions
-							if (Date1.Value >= PayPeriod1_Date.Value & Date1.Value < PayPeriod4_Date.Value)
+							if (DueDate.Value >= PayPeriod1_Date.Value & DueDate.Value < PayPeriod4_Date.Value)
 							{
 								PayPeriod1_Loans[i] = ThisDataObjects.MyLoans[i].AmountDue;
 							}
@@ -890,7 +889,7 @@ namespace MyFramework
 			}
 			/// <summary>
 			/// For each paycheck in turn, the check pays its scheduled loan payments, capped at the
-			/// remaining balance. Anything above the expenses plus the MinimumChecking floor (G) is
+			/// remaining balance. Anything above the expenses plus the MinimumChecking floor (the Surplus) is
 			/// then put toward the first loan that still has a balance. The balances, checking
 			/// account and debt/savings figure flow from period 1 to period 2 to period 3.
 			/// </summary>
@@ -979,7 +978,7 @@ namespace MyFramework
 				}
 				
 				double TempTotalLoans = 0;
-				double D, E, F, G;
+				double Outgoings, PayCheckIn, Surplus;
 				
 				if (Index == 0)
 				{
@@ -997,44 +996,42 @@ namespace MyFramework
 					}
 				}
 				
-				D = TempTotalLoans;
-				E = D + PayPeriod1_TotalExpenses;
-				F = 0;
+				Outgoings = TempTotalLoans + PayPeriod1_TotalExpenses;
+				PayCheckIn = 0;
 				
 				// Month 0's first paycheck is taken to be already in CheckingBalanceIN, so its
 				// income is not added again.
 				if (Index == 0)
-				F = 0;
-				else F = ThisDataObjects.PayCheck.Value;
+				PayCheckIn = 0;
+				else PayCheckIn = ThisDataObjects.PayCheck.Value;
 				
-				// G is the surplus above the minimum balance. Example: balance 500 + check 2000 -
+				// Surplus is what is left above the minimum balance. Example: balance 500 + check 2000 -
 				// outgoings 1800 - minimum 300 = 400 extra.
-				G = CheckingBalanceIN + F - E - ThisDataObjects.MinimumChecking.Value;
+				Surplus = CheckingBalanceIN + PayCheckIn - Outgoings - ThisDataObjects.MinimumChecking.Value;
 				
 				PayPeriod1_DisposableIncome = -1;
 				
-				if (G > 0)
+				if (Surplus > 0)
 				{
 					// Before the extra payment is applied, the disposable income figure counts the
 					// surplus plus the regular loan payments.
-					PayPeriod1_DisposableIncome = G + TempTotalLoans;
-					PayPeriod1_CheckingBalance = CheckingBalanceIN + F - E - G;
+					PayPeriod1_DisposableIncome = Surplus + TempTotalLoans;
+					PayPeriod1_CheckingBalance = CheckingBalanceIN + PayCheckIn - Outgoings - Surplus;
 					
-					bool BLANK;
-					int ii; // this is the index to be skipped to resolve items paid in full
+					bool Searching;
+					int FirstOwedLoan; // the first loan that still has a balance
 					
-					BLANK = true;
-					ii = 0;
+					Searching = true;
+					FirstOwedLoan = 0;
 					
-					// ii points at the first loan with a nonzero balance. It stays at 6 when every
-					// loan is paid off, and then no extra payment is made.
-					while (BLANK & ii != LoansOwedOUT.Length)
+					// FirstOwedLoan stays at 6 when every loan is paid off, and then no extra payment is made.
+					while (Searching & FirstOwedLoan != LoansOwedOUT.Length)
 					{ 	
-						if (LoansOwedOUT[ii] != 0)
+						if (LoansOwedOUT[FirstOwedLoan] != 0)
 						{
-							BLANK = false;
+							Searching = false;
 						}
-						else ii++;
+						else FirstOwedLoan++;
 					}
 					for (i = 0; i != LoansOwedOUT.Length; i++)
 					{
@@ -1043,11 +1040,11 @@ namespace MyFramework
 						// Paycheck1
 						TempLoansOwedOUT = LoansOwedOUT[i];
 						
-						// The surplus only goes to loan ii, and ii is found again after each
+						// The surplus only goes to loan FirstOwedLoan, which is found again after each
 						// payment. Because i only moves forward, leftover surplus reaches later
 						// loans but never an earlier one. A loan with no scheduled payment this
-						// period is skipped, and the surplus stays in G.
-						if (i == ii)
+						// period is skipped, and the surplus stays where it is.
+						if (i == FirstOwedLoan)
 						{
 							if (PayPeriod1_Loans[i] != 0)
 							{
@@ -1056,28 +1053,28 @@ namespace MyFramework
 									continue;
 								}
 								
-								if (G < TempLoansOwedOUT)
+								if (Surplus < TempLoansOwedOUT)
 								{
-									TempLoansOwedOUT -= G;
-									PayPeriod1_Loans_Paid[i] += G;
-									G = 0;
+									TempLoansOwedOUT -= Surplus;
+									PayPeriod1_Loans_Paid[i] += Surplus;
+									Surplus = 0;
 								}
 								else
 								{
 									PayPeriod1_Loans_Paid[i] += TempLoansOwedOUT;
-									G -= TempLoansOwedOUT;
+									Surplus -= TempLoansOwedOUT;
 									TempLoansOwedOUT = 0;
 								}
 								LoansOwedOUT[i] = TempLoansOwedOUT;
-								ii = 0;
-								BLANK = true;
-								while (BLANK & ii != LoansOwedOUT.Length)
+								FirstOwedLoan = 0;
+								Searching = true;
+								while (Searching & FirstOwedLoan != LoansOwedOUT.Length)
 								{ 	
-									if (LoansOwedOUT[ii] != 0)
+									if (LoansOwedOUT[FirstOwedLoan] != 0)
 									{
-										BLANK = false;
+										Searching = false;
 									}
-									else ii++;
+									else FirstOwedLoan++;
 								}
 							}
 						}
@@ -1085,42 +1082,42 @@ namespace MyFramework
 				}
 				else
 				{
-					PayPeriod1_CheckingBalance = CheckingBalanceIN + F - E;
+					PayPeriod1_CheckingBalance = CheckingBalanceIN + PayCheckIn - Outgoings;
 				}
 				
 				i = 0;
-				double UU, VV;
-				UU = 0;
-				VV = 0;
+				double TotalPaid, TotalOwed;
+				TotalPaid = 0;
+				TotalOwed = 0;
 				
 				while (i != LoansOwedOUT.Length)
 				{
-					UU += PayPeriod1_Loans_Paid[i];
-					VV += LoansOwedOUT[i];
+					TotalPaid += PayPeriod1_Loans_Paid[i];
+					TotalOwed += LoansOwedOUT[i];
 					i += 1;
 				}
 				
 				// set to zero if nothing was paid toward loans still owed
-				if (VV > 0 & UU == 0)
+				if (TotalOwed > 0 & TotalPaid == 0)
 				{
 					PayPeriod1_DisposableIncome = 0;
 				}
 				
-				if (VV > 0 & UU > 0 & PayPeriod1_DisposableIncome < 0)
+				if (TotalOwed > 0 & TotalPaid > 0 & PayPeriod1_DisposableIncome < 0)
 				{
-					PayPeriod1_DisposableIncome = UU;
+					PayPeriod1_DisposableIncome = TotalPaid;
 				}
 				
 				// this is coded for the disposable income line
-				if (PayPeriod1_DisposableIncome > UU & UU > 0)
+				if (PayPeriod1_DisposableIncome > TotalPaid & TotalPaid > 0)
 				{
-					PayPeriod1_DisposableIncome = UU;
+					PayPeriod1_DisposableIncome = TotalPaid;
 				}
 				// end here, else don't change the calculation
 				
 				
 				// set to zero if loan has been paid off and was not the case earlier
-				if (VV == 0 & UU == 0 & PayPeriod1_DisposableIncome < 0)
+				if (TotalOwed == 0 & TotalPaid == 0 & PayPeriod1_DisposableIncome < 0)
 				{
 					PayPeriod1_DisposableIncome = 0;
 				}
@@ -1132,27 +1129,27 @@ namespace MyFramework
 					PayPeriod1_DebtSavings -= LoansOwedOUT[i];
 				}
 				
-				// Once all debt is cleared, the surplus G is added to savings on top of the
-				// carried savings. While debt remains, G (if any is left) stays in checking.
+				// Once all debt is cleared, the Surplus is added to savings on top of the
+				// carried savings. While debt remains, Surplus (if any is left) stays in checking.
 				if (PayPeriod1_DebtSavings == 0)
 				{
-					if (TempTotalLoans == 0 & G > 0)
+					if (TempTotalLoans == 0 & Surplus > 0)
 					{
-						PayPeriod1_DebtSavings += DebtSavingsIN + G;
+						PayPeriod1_DebtSavings += DebtSavingsIN + Surplus;
 					}
-					else if (TempTotalLoans == 0 & G <= 0)
+					else if (TempTotalLoans == 0 & Surplus <= 0)
 					{
 						PayPeriod1_DebtSavings = DebtSavingsIN;
 					}
 					else
 					{
-						PayPeriod1_DebtSavings += G;
+						PayPeriod1_DebtSavings += Surplus;
 					}
 				}
 				else
 				{
-					if (G > 0)
-					PayPeriod1_CheckingBalance += G;
+					if (Surplus > 0)
+					PayPeriod1_CheckingBalance += Surplus;
 				}
 				
 				DebtSavingsOUT = PayPeriod1_DebtSavings;
@@ -1214,32 +1211,31 @@ namespace MyFramework
 						TempTotalLoans += PayPeriod2_Loans[i];
 					}
 					
-					D = TempTotalLoans;
-					E = D + PayPeriod2_TotalExpenses;
+					Outgoings = TempTotalLoans + PayPeriod2_TotalExpenses;
 					// Period 2 starts from period 1's closing checking balance and always adds a
 					// full paycheck.
-					G = PayPeriod1_CheckingBalance + ThisDataObjects.PayCheck.Value - E - ThisDataObjects.MinimumChecking.Value;
+					Surplus = PayPeriod1_CheckingBalance + ThisDataObjects.PayCheck.Value - Outgoings - ThisDataObjects.MinimumChecking.Value;
 					
 					PayPeriod2_DisposableIncome = -1;
 					
-					if (G > 0)
+					if (Surplus > 0)
 					{
-						PayPeriod2_DisposableIncome = G + TempTotalLoans;
-						PayPeriod2_CheckingBalance = PayPeriod1_CheckingBalance + ThisDataObjects.PayCheck.Value - E - G;
+						PayPeriod2_DisposableIncome = Surplus + TempTotalLoans;
+						PayPeriod2_CheckingBalance = PayPeriod1_CheckingBalance + ThisDataObjects.PayCheck.Value - Outgoings - Surplus;
 						
-						bool BLANK1;
-						int ii1 = 0; // set index equal to first instance of unpaid loan balance
+						bool Searching1;
+						int FirstOwedLoan1 = 0; // set index equal to first instance of unpaid loan balance
 						
-						BLANK1 = true;
-						ii1 = 0;
+						Searching1 = true;
+						FirstOwedLoan1 = 0;
 						
-						while (BLANK1 & ii1 != LoansOwedOUT.Length)
+						while (Searching1 & FirstOwedLoan1 != LoansOwedOUT.Length)
 						{
-							if (LoansOwedOUT[ii1] != 0)
+							if (LoansOwedOUT[FirstOwedLoan1] != 0)
 							{
-								BLANK1 = false;
+								Searching1 = false;
 							}
-							else ii1++;
+							else FirstOwedLoan1++;
 						}
 						
 						
@@ -1250,35 +1246,35 @@ namespace MyFramework
 							// Paycheck2
 							TempLoansOwedOUT1 = LoansOwedOUT[i];
 							
-							if (i == ii1)
+							if (i == FirstOwedLoan1)
 							{
 								if (PayPeriod2_Loans[i] != 0)
 								{
-									if (G < TempLoansOwedOUT1)
+									if (Surplus < TempLoansOwedOUT1)
 									{
-										TempLoansOwedOUT1 -= G;
-										PayPeriod2_Loans_Paid[i] += G;
-										G = 0;
+										TempLoansOwedOUT1 -= Surplus;
+										PayPeriod2_Loans_Paid[i] += Surplus;
+										Surplus = 0;
 									}
 									else
 									{
 										PayPeriod2_Loans_Paid[i] += TempLoansOwedOUT1;
-										G -= TempLoansOwedOUT1;
+										Surplus -= TempLoansOwedOUT1;
 										TempLoansOwedOUT1 = 0;
 									}
 								
 									LoansOwedOUT[i] = TempLoansOwedOUT1;
 									
-									ii1 = 0;
-									BLANK1 = true;
+									FirstOwedLoan1 = 0;
+									Searching1 = true;
 									
-									while (BLANK1 & ii1 != LoansOwedOUT.Length)
+									while (Searching1 & FirstOwedLoan1 != LoansOwedOUT.Length)
 									{
-										if (LoansOwedOUT[ii1] != 0)
+										if (LoansOwedOUT[FirstOwedLoan1] != 0)
 										{
-											BLANK1 = false;
+											Searching1 = false;
 										}
-										else ii1++;
+										else FirstOwedLoan1++;
 									}
 								}
 							}
@@ -1286,28 +1282,28 @@ namespace MyFramework
 					}
 					else
 					{
-						PayPeriod2_CheckingBalance = PayPeriod1_CheckingBalance + ThisDataObjects.PayCheck.Value - E;
+						PayPeriod2_CheckingBalance = PayPeriod1_CheckingBalance + ThisDataObjects.PayCheck.Value - Outgoings;
 					}
 					
 					i = 0;
-					double UU1, VV1;
-					UU1 = 0;
-					VV1 = 0;
+					double TotalPaid1, TotalOwed1;
+					TotalPaid1 = 0;
+					TotalOwed1 = 0;
 					
 					while (i != LoansOwedOUT.Length)
 					{
-						UU1 += PayPeriod2_Loans_Paid[i];
-						VV1 += LoansOwedOUT[i];
+						TotalPaid1 += PayPeriod2_Loans_Paid[i];
+						TotalOwed1 += LoansOwedOUT[i];
 						i += 1;
 					}
 					
 					// set to zero if nothing was paid toward loans still owed
-					if (VV1 > 0 & UU1 == 0) PayPeriod2_DisposableIncome = 0;
+					if (TotalOwed1 > 0 & TotalPaid1 == 0) PayPeriod2_DisposableIncome = 0;
 					
-					if (VV1 > 0 & UU1 > 0 & PayPeriod2_DisposableIncome < 0) PayPeriod2_DisposableIncome = UU1;
+					if (TotalOwed1 > 0 & TotalPaid1 > 0 & PayPeriod2_DisposableIncome < 0) PayPeriod2_DisposableIncome = TotalPaid1;
 					
 					// coded for the disposable income line
-					if (VV1 == 0 & UU1 == 0 & PayPeriod2_DisposableIncome < 0)
+					if (TotalOwed1 == 0 & TotalPaid1 == 0 & PayPeriod2_DisposableIncome < 0)
 					{
 						PayPeriod2_DisposableIncome = 0;
 					}
@@ -1319,23 +1315,23 @@ namespace MyFramework
 					
 					if (PayPeriod2_DebtSavings == 0)
 					{
-						if (TempTotalLoans == 0 & G > 0)
+						if (TempTotalLoans == 0 & Surplus > 0)
 						{
-							PayPeriod2_DebtSavings += PayPeriod1_DebtSavings + G;
+							PayPeriod2_DebtSavings += PayPeriod1_DebtSavings + Surplus;
 						}
-						else if (TempTotalLoans == 0 & G <= 0)
+						else if (TempTotalLoans == 0 & Surplus <= 0)
 						{
 							PayPeriod2_DebtSavings = PayPeriod1_DebtSavings;
 						}
 						else
 						{
-							PayPeriod2_DebtSavings += G;
+							PayPeriod2_DebtSavings += Surplus;
 						}
 					}
 					else
 					{
-						if (G > 0)
-						PayPeriod2_CheckingBalance += G;
+						if (Surplus > 0)
+						PayPeriod2_CheckingBalance += Surplus;
 					}
 					
 					DebtSavingsOUT = PayPeriod2_DebtSavings;
@@ -1397,30 +1393,29 @@ namespace MyFramework
 						TempTotalLoans += PayPeriod3_Loans[i];
 					}
 					
-					D = TempTotalLoans;
-					E = D + PayPeriod3_TotalExpenses;
-					G = PayPeriod2_CheckingBalance + ThisDataObjects.PayCheck.Value - E - ThisDataObjects.MinimumChecking.Value;
+					Outgoings = TempTotalLoans + PayPeriod3_TotalExpenses;
+					Surplus = PayPeriod2_CheckingBalance + ThisDataObjects.PayCheck.Value - Outgoings - ThisDataObjects.MinimumChecking.Value;
 					
 					PayPeriod3_DisposableIncome = -1;
 					
-					if (G > 0)
+					if (Surplus > 0)
 					{
-						PayPeriod3_DisposableIncome = G + TempTotalLoans;
-						PayPeriod3_CheckingBalance = PayPeriod2_CheckingBalance + ThisDataObjects.PayCheck.Value - E - G;
+						PayPeriod3_DisposableIncome = Surplus + TempTotalLoans;
+						PayPeriod3_CheckingBalance = PayPeriod2_CheckingBalance + ThisDataObjects.PayCheck.Value - Outgoings - Surplus;
 						
-						bool BLANK2;
-						int ii2 = 0;
+						bool Searching2;
+						int FirstOwedLoan2 = 0;
 						
-						BLANK2 = true;
-						ii2 = 0;
+						Searching2 = true;
+						FirstOwedLoan2 = 0;
 						
-						while (BLANK2 & ii2 != LoansOwedOUT.Length)
+						while (Searching2 & FirstOwedLoan2 != LoansOwedOUT.Length)
 						{
-							if (LoansOwedOUT[ii2] != 0)
+							if (LoansOwedOUT[FirstOwedLoan2] != 0)
 							{
-								BLANK2 = false;
+								Searching2 = false;
 							}
-							else ii2++;
+							else FirstOwedLoan2++;
 						}
 						
 						
@@ -1430,35 +1425,35 @@ namespace MyFramework
 
 							TempLoansOwedOUT = LoansOwedOUT[i]; // paycheck 3
 							
-							if (i == ii2)
+							if (i == FirstOwedLoan2)
 							{
 								if (PayPeriod3_Loans[i] != 0)
 								{
-									if (G < TempLoansOwedOUT)
+									if (Surplus < TempLoansOwedOUT)
 									{
-										TempLoansOwedOUT -= G;
-										PayPeriod3_Loans_Paid[i] += G;
-										G = 0;
+										TempLoansOwedOUT -= Surplus;
+										PayPeriod3_Loans_Paid[i] += Surplus;
+										Surplus = 0;
 									}
 									else
 									{
 										PayPeriod3_Loans_Paid[i] += TempLoansOwedOUT;
-										G -= TempLoansOwedOUT;
+										Surplus -= TempLoansOwedOUT;
 										TempLoansOwedOUT = 0;
 									}
 								
 									LoansOwedOUT[i] = TempLoansOwedOUT;
 									
-									ii2 = 0;
-									BLANK2 = true;
+									FirstOwedLoan2 = 0;
+									Searching2 = true;
 									
-									while (BLANK2 & ii2 != LoansOwedOUT.Length)
+									while (Searching2 & FirstOwedLoan2 != LoansOwedOUT.Length)
 									{
-										if (LoansOwedOUT[ii2] != 0)
+										if (LoansOwedOUT[FirstOwedLoan2] != 0)
 										{
-											BLANK2 = false;
+											Searching2 = false;
 										}
-										else ii2++;
+										else FirstOwedLoan2++;
 									}
 								}
 							}
@@ -1466,28 +1461,28 @@ namespace MyFramework
 					}
 					else
 					{
-						PayPeriod3_CheckingBalance = PayPeriod2_CheckingBalance + ThisDataObjects.PayCheck.Value - E;
+						PayPeriod3_CheckingBalance = PayPeriod2_CheckingBalance + ThisDataObjects.PayCheck.Value - Outgoings;
 					}
 					
 					i = 0;
-					double UU2, VV2;
-					UU2 = 0;
-					VV2 = 0;
+					double TotalPaid2, TotalOwed2;
+					TotalPaid2 = 0;
+					TotalOwed2 = 0;
 					
 					while (i != LoansOwedOUT.Length)
 					{
-						UU2 += PayPeriod3_Loans_Paid[i];
-						VV2 += LoansOwedOUT[i];
+						TotalPaid2 += PayPeriod3_Loans_Paid[i];
+						TotalOwed2 += LoansOwedOUT[i];
 						i += 1;
 					}
 					
 					// set to zero if nothing was paid toward loans still owed
-					if (VV2 > 0 & UU2 == 0) PayPeriod3_DisposableIncome = 0;
+					if (TotalOwed2 > 0 & TotalPaid2 == 0) PayPeriod3_DisposableIncome = 0;
 					
-					if (VV2 > 0 & UU2 > 0 & PayPeriod3_DisposableIncome < 0) PayPeriod3_DisposableIncome = UU2;
+					if (TotalOwed2 > 0 & TotalPaid2 > 0 & PayPeriod3_DisposableIncome < 0) PayPeriod3_DisposableIncome = TotalPaid2;
 					
 					// coded for disposable income line
-					if (VV2 == 0 & UU2 == 0 & PayPeriod3_DisposableIncome < 0)
+					if (TotalOwed2 == 0 & TotalPaid2 == 0 & PayPeriod3_DisposableIncome < 0)
 					{
 						PayPeriod3_DisposableIncome = 0;
 					}
@@ -1499,23 +1494,23 @@ namespace MyFramework
 					
 					if (PayPeriod3_DebtSavings == 0)
 					{
-						if (TempTotalLoans == 0 & G > 0)
+						if (TempTotalLoans == 0 & Surplus > 0)
 						{
-							PayPeriod3_DebtSavings += PayPeriod2_DebtSavings + G;
+							PayPeriod3_DebtSavings += PayPeriod2_DebtSavings + Surplus;
 						}
-						else if (TempTotalLoans == 0 & G <= 0)
+						else if (TempTotalLoans == 0 & Surplus <= 0)
 						{
 							PayPeriod3_DebtSavings = PayPeriod2_DebtSavings;
 						}
 						else
 						{
-							PayPeriod3_DebtSavings += G;
+							PayPeriod3_DebtSavings += Surplus;
 						}
 					}
 					else
 					{
-						if (G > 0)
-						PayPeriod3_CheckingBalance += G;
+						if (Surplus > 0)
+						PayPeriod3_CheckingBalance += Surplus;
 					}
 					
 					DebtSavingsOUT = PayPeriod3_DebtSavings;
@@ -1558,7 +1553,7 @@ namespace MyFramework
 		public static void UpdateDataMonths (int NumberOfMonthsToUpdate)
 		{
 			Date PayCycleDate1 = new Date();
-			Date BugCheck = new Date();
+			Date PreviousLastPayCheck = new Date();
 			
 			// Update the LastPayCheck to be current based on calendar date
 			if (ThisDataObjects.BiWeeklyPayCycle.Enabled)
@@ -1570,12 +1565,12 @@ namespace MyFramework
 					ThisDataObjects.CurrentPayPeriod_Stored.Value = ThisDataObjects.BiWeeklyLastPayCheck.Value;
 					
 					// Update LastPaycheck To Icrease By One Pay Cycle
-					BugCheck.Value = ThisDataObjects.BiWeeklyLastPayCheck.Value;
+					PreviousLastPayCheck.Value = ThisDataObjects.BiWeeklyLastPayCheck.Value;
 					ThisDataObjects.BiWeeklyLastPayCheck.Value += 14;
 					ThisFormObjects.InitLastPaycheckDateBox(MyxForms.MainForm);
 					
 					// Update Calendar
-					if (BugCheck.Month != ThisDataObjects.BiWeeklyLastPayCheck.Month)
+					if (PreviousLastPayCheck.Month != ThisDataObjects.BiWeeklyLastPayCheck.Month)
 						ThisFormEvents.ShiftCalendarForwardEvent(true);
 					else ThisFormEvents.ShiftCalendarForwardEvent(false);
 				}
@@ -1584,7 +1579,7 @@ namespace MyFramework
 				if (ThisDataObjects.BiWeeklyLastPayCheck.Value > ThisDataObjects.CalendarDate.Value)
 				{
 					// Update LastPaycheck To Decrease By Pay Cycles
-					BugCheck.Value = ThisDataObjects.BiWeeklyLastPayCheck.Value;
+					PreviousLastPayCheck.Value = ThisDataObjects.BiWeeklyLastPayCheck.Value;
 					
 					while (ThisDataObjects.BiWeeklyLastPayCheck.Value > ThisDataObjects.CalendarDate.Value)
 					{
@@ -1593,7 +1588,7 @@ namespace MyFramework
 					ThisFormObjects.InitLastPaycheckDateBox(MyxForms.MainForm);
 					
 					// Update Calendar
-					if (BugCheck.Month != ThisDataObjects.BiWeeklyLastPayCheck.Month)
+					if (PreviousLastPayCheck.Month != ThisDataObjects.BiWeeklyLastPayCheck.Month)
 						ThisFormEvents.ShiftCalendarBackEvent(true);
 					else ThisFormEvents.ShiftCalendarBackEvent(false);
 				}
