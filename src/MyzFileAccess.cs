@@ -200,7 +200,7 @@ namespace MyFramework
 		{
 			Dictionary<string, Dictionary<string, string>> Objects = new Dictionary<string, Dictionary<string, string>>();
 			Dictionary<string, string> Items = null;
-			int Equals;
+			int EqualsIndex;
 
 			if (!File.Exists(FilePath)) return Objects;
 			foreach (string Line in File.ReadAllLines(FilePath))
@@ -213,9 +213,9 @@ namespace MyFramework
 					Items = Objects[ObjectName];
 					continue;
 				}
-				Equals = Line.IndexOf('=');
-				if (Equals < 1 | Items == null) throw new FormatException("Damaged file " + FilePath + ": " + Line);
-				Items[Line.Substring(0, Equals)] = Line.Substring(Equals + 1);
+				EqualsIndex = Line.IndexOf('=');
+				if (EqualsIndex < 1 | Items == null) throw new FormatException("Damaged file " + FilePath + ": " + Line);
+				Items[Line.Substring(0, EqualsIndex)] = Line.Substring(EqualsIndex + 1);
 			}
 			return Objects;
 		}  // ------------ EVENT -- ReadFile

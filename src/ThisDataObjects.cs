@@ -188,7 +188,7 @@ namespace MyFramework
             // from the settings in File1.
             File2.ThisFile.BeginUpdate();
             /*CALENDAR INFORMATION*/
-            InitializeCalander();
+            InitializeCalendar();
             /*PAID INFORMATION*/
             InitializeBillsPaid();
             InitializeLoansPaid();
@@ -264,7 +264,7 @@ namespace MyFramework
             BudgetDate = new MyzFileObjects.Date(File2.ThisFile, "BudgetDate");
         }
 
-        public static void InitializeCalander()
+        public static void InitializeCalendar()
         {
             CalendarDate = new MyzFileObjects.Date(File2.ThisFile, "CalendarDate", MyyObjects.TodaysDate.Month, MyyObjects.TodaysDate.Day, MyyObjects.TodaysDate.Year);
             // The calendar date is never left earlier than today. A stored past date is moved up
@@ -322,7 +322,7 @@ namespace MyFramework
         /// </summary>
         static void InitializeBudgetObjects()
         {
-            // TodaysDate is set here inside the File1 block, and InitializeCalander in the File2
+            // TodaysDate is set here inside the File1 block, and InitializeCalendar in the File2
             // block reads it. The File1 block must therefore run first.
             TodaysDate = MyyObjects.TodaysDate;
             CurrentPayPeriod_Stored = new MyzFileObjects.Date(File1.ThisFile, "CurrentPayPeriod_Stored");
