@@ -424,7 +424,7 @@ namespace MyFramework
             this.InitValues();
 
             // Events: the same filters the main form's Basic Information boxes get in
-            // ThisFormEvents.2; each LostFocus then pushes every box back to the main window.
+            // ThisFormEvents.BackPageWiring.cs; each LostFocus then pushes every box back to the main window.
             this.MinimumBalanceTextBox.KeyPress += MinimumBalanceTextBox_KeyPress;
             this.PayCheckTextBox.KeyPress += PayCheckTextBox_KeyPress;
             this.ReminderTextBox.KeyPress += ReminderTextBox_KeyPress;

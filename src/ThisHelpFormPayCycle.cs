@@ -292,7 +292,7 @@ namespace MyFramework
             InitializeComponent();
             this.InitValues();
 
-            // Events (the same rules as the main form's pay cycle events in ThisFormEvents.8)
+            // Events (the same rules as the main form's pay cycle events in ThisFormEvents.PayCycleAndBasicInfoHandlers.cs)
             this.PayCycleWeekCheckBox.CheckedChanged += PayCycleWeekCheckBox_CheckedChanged;
             this.PayCycleMonthCheckBox.CheckedChanged += PayCycleMonthCheckBox_CheckedChanged;
             this.PayCycleLastCheckDateBox.SelectedIndexChanged += PayCycleLastCheckDateBox_SelectedIndexChanged;
