@@ -146,9 +146,7 @@ namespace MyFramework
             // Lets the shared handler limit the text first, then reads the value so the colour
             // matches what is left. A negative amount is shown in red.
             MyxEvents.MoneyTextBox_Max999999_TextChanged(sender, e);
-            double MyDouble;
-            MyDouble = MyxEvents.MoneyTextBox_ConvertToDouble(MyTextBox.Text);
-            if (MyDouble < 0) MyTextBox.ForeColor = Color.Red;
+            if (MyxEvents.MoneyTextBox_ConvertToDouble(MyTextBox.Text) < 0) MyTextBox.ForeColor = Color.Red;
             else MyTextBox.ForeColor = Color.Black;
         }
 
@@ -187,7 +185,7 @@ namespace MyFramework
         private static void PaidCheckBox_CheckChanged(object sender, EventArgs e)
         {
             int Index = 0;
-            int Index1 = 0;
+            int LoanIndex = 0;
             Boolean IsLoan = false;
             CheckBox MyCheckBox = (CheckBox)sender;
             String Name = "";
@@ -212,7 +210,7 @@ namespace MyFramework
                     }
                     else Amount = -ThisDataObjects.StoredLoanValues[Index].Value;
                     IsLoan = true;
-                    Index1 = Index;
+                    LoanIndex = Index;
                 }
             }
             for (Index = 0; Index != 10; Index++)
@@ -272,11 +270,11 @@ namespace MyFramework
                 ThisBalanceUpdateForm ThisBalanceUpdateFormObject = new ThisBalanceUpdateForm(Name, Amount);
                 ThisBalanceUpdateFormObject.ShowDialog();
             }
-            // Loans get a second update against the loan balance, selected by Index1, and it also
+            // Loans get a second update against the loan balance, selected by LoanIndex, and it also
             // uses the "don't ask" setting. So one loan click can open two dialogs.
             if (ThisDataObjects.LoanDontAsk.Enabled && IsLoan)
             {
-                ThisBalanceUpdateForm ThisBalanceUpdateFormObject = new ThisBalanceUpdateForm(Name, Amount, Index1);
+                ThisBalanceUpdateForm ThisBalanceUpdateFormObject = new ThisBalanceUpdateForm(Name, Amount, LoanIndex);
                 ThisBalanceUpdateFormObject.UpdateBalance();
                 ThisBalanceUpdateFormObject.PerformUpdate();
             }
@@ -284,7 +282,7 @@ namespace MyFramework
             {
                 if (IsLoan)
                 {
-                    ThisBalanceUpdateForm ThisBalanceUpdateFormObject = new ThisBalanceUpdateForm(Name, Amount, Index1);
+                    ThisBalanceUpdateForm ThisBalanceUpdateFormObject = new ThisBalanceUpdateForm(Name, Amount, LoanIndex);
                     ThisBalanceUpdateFormObject.ShowDialog();
                 }
             }

@@ -275,11 +275,11 @@ namespace MyFramework {
 			CheckBoxFormObjectEvents( false );
 			ClearCheckBoxes();
 			CheckBoxFormObjectEvents( true );
-			ThisBalanceUpdateForm ThisClass = new ThisBalanceUpdateForm();
+			ThisBalanceUpdateForm BalanceForm = new ThisBalanceUpdateForm();
 			// ShowDialog blocks until the balance form is closed, so both files stay in their
 			// update blocks while the user edits balances. UpdateBackPage runs only after the
 			// dialog closes and the updates end.
-			ThisClass.ShowDialog();
+			BalanceForm.ShowDialog();
 			ThisDataObjects.File1.ThisFile.EndUpdate();
 			ThisDataObjects.File2.ThisFile.EndUpdate();
 			ThisFormObjects.UpdateBackPage( MainForm );

@@ -588,11 +588,11 @@ namespace MyFramework
             while (Loop != 10);
         }
 
-        private static void InitLoansPaidCheckBoxes(Form1 Thisform)
+        private static void InitLoansPaidCheckBoxes(Form1 ThisForm)
         {
             LoansPaid_Col0 = new CheckBox[6];
-            LoansPaid_Col0[0] = Thisform.LoansPaid_Item0; LoansPaid_Col0[1] = Thisform.LoansPaid_Item1; LoansPaid_Col0[2] = Thisform.LoansPaid_Item2;
-            LoansPaid_Col0[3] = Thisform.LoansPaid_Item3; LoansPaid_Col0[4] = Thisform.LoansPaid_Item4; LoansPaid_Col0[5] = Thisform.LoansPaid_Item5;
+            LoansPaid_Col0[0] = ThisForm.LoansPaid_Item0; LoansPaid_Col0[1] = ThisForm.LoansPaid_Item1; LoansPaid_Col0[2] = ThisForm.LoansPaid_Item2;
+            LoansPaid_Col0[3] = ThisForm.LoansPaid_Item3; LoansPaid_Col0[4] = ThisForm.LoansPaid_Item4; LoansPaid_Col0[5] = ThisForm.LoansPaid_Item5;
         }
 
         /// <summary>
@@ -1153,17 +1153,17 @@ namespace MyFramework
         /// </summary>
         private static void InitializeUserControlFormObjects(Form1 ThisForm)
         {
-            Date SomeDate = new Date();
+            Date Day = new Date();
 
-            SomeDate.Value = ThisDataObjects.TodaysDate.Value;
+            Day.Value = ThisDataObjects.TodaysDate.Value;
 
             ThisForm.CalendarDateComboBox.Items.Clear();
 
             for (int Index = 0; Index != 14; ++Index)
             {
-                ThisForm.CalendarDateComboBox.Items.Add(SomeDate.LongLabel);
+                ThisForm.CalendarDateComboBox.Items.Add(Day.LongLabel);
                 // Each step adds 1 to the date value, giving the next entry.
-                SomeDate.Value = SomeDate.Value + 1;
+                Day.Value = Day.Value + 1;
             }
 
             ThisForm.CalendarDateComboBox.SelectedItem = ThisDataObjects.CalendarDate.LongLabel;

@@ -432,17 +432,17 @@ namespace MyFramework
 		/// </summary>
 		private void CheckBox_LostFocus(object sender, System.EventArgs e)
 		{
-			System.Windows.Forms.CheckBox ControlTemp = (CheckBox)sender;
+			System.Windows.Forms.CheckBox Box = (CheckBox)sender;
 			// DimGray is the resting colour and Khaki marks the focused box. The two handlers must
 			// stay paired, or a box keeps the highlight after focus leaves.
-			ControlTemp.BackColor = Color.DimGray;
+			Box.BackColor = Color.DimGray;
 			UpdateValues();
 		}
 
 		private void CheckBox_GotFocus(object sender, System.EventArgs e)
 		{
-			System.Windows.Forms.CheckBox ControlTemp = (CheckBox)sender;
-			ControlTemp.BackColor = Color.Khaki;
+			System.Windows.Forms.CheckBox Box = (CheckBox)sender;
+			Box.BackColor = Color.Khaki;
 		}
 
 		private void CloseButton_Click(object sender, System.EventArgs e)
@@ -470,10 +470,10 @@ namespace MyFramework
 			// Back opens the general expenses help screen with true as its second argument, and
 			// reuses the same main-form reference so the guide chain stays attached to one main
 			// window.
-			ThisHelpFormExpenses HelpFormOutstandingAmounts = new ThisHelpFormExpenses(ThisMainForm, true);
-			HelpFormOutstandingAmounts.TopMost = true;
-			HelpFormOutstandingAmounts.Text = "Getting Started";
-			HelpFormOutstandingAmounts.Show();
+			ThisHelpFormExpenses previousForm = new ThisHelpFormExpenses(ThisMainForm, true);
+			previousForm.TopMost = true;
+			previousForm.Text = "Getting Started";
+			previousForm.Show();
 			// The same Show-then-Close order as Next keeps exactly one guide screen open while
 			// moving backwards.
 			Close();

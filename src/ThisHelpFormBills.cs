@@ -1085,9 +1085,9 @@ namespace MyFramework
         // ******************************
         private void CheckBox_LostFocus(object sender, EventArgs e)
         {
-            CheckBox temp = (CheckBox)sender;  // convert to control
+            CheckBox Box = (CheckBox)sender;  // convert to control
             // DimGray matches panel1's background, so this removes the Khaki focus highlight.
-            temp.BackColor = Color.DimGray;
+            Box.BackColor = Color.DimGray;
             // This is the only point where a toggled auto-pay state is written to the main form.
             UpdateValues();
         }
@@ -1095,10 +1095,10 @@ namespace MyFramework
         // ******************************
         private void CheckBox_GotFocus(object sender, EventArgs e)
         {
-            CheckBox temp = (CheckBox)sender;
+            CheckBox Box = (CheckBox)sender;
             // The check boxes have no visible text (just " "), so the background colour is what
             // shows which one has focus.
-            temp.BackColor = Color.Khaki;
+            Box.BackColor = Color.Khaki;
         }
 
         // ******************************

@@ -415,11 +415,11 @@ namespace MyFramework
         }
 
         /// <summary>
-        /// This handler is wired to nextButton, despite its name. It opens the guide start page
+        /// It opens the guide start page
         /// with the main form and the value 9, keeps it on top, and then closes this window. Show
         /// comes before Close so the next page is already up when this one goes away.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void nextButton_Click(object sender, EventArgs e)
         {
             // The 9 is passed through unchanged to ThisFormProgramGuideStart. Only that class
             // decides what it selects.
@@ -433,10 +433,10 @@ namespace MyFramework
         }
 
         /// <summary>
-        /// This handler is wired to backButton, despite its name. It passes true so the previous
+        /// It passes true so the previous
         /// help page also opens in guided mode and shows its own back and next buttons.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void backButton_Click(object sender, EventArgs e)
         {
             ThisHelpFormUserControl f = new ThisHelpFormUserControl(ThisMainForm, true);
             f.Text = "Getting Started";
@@ -607,7 +607,7 @@ namespace MyFramework
             this.backButton.TabIndex = 25;
             this.backButton.Text = "< Back";
             this.backButton.UseVisualStyleBackColor = true;
-            this.backButton.Click += new System.EventHandler(this.button1_Click);
+            this.backButton.Click += new System.EventHandler(this.backButton_Click);
             // 
             // CloseButton
             // 
@@ -627,7 +627,7 @@ namespace MyFramework
             this.nextButton.TabIndex = 24;
             this.nextButton.Text = "Next >";
             this.nextButton.UseVisualStyleBackColor = true;
-            this.nextButton.Click += new System.EventHandler(this.button2_Click);
+            this.nextButton.Click += new System.EventHandler(this.nextButton_Click);
             // 
             // panel1
             // 
