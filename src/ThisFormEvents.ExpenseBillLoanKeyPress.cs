@@ -22,7 +22,7 @@ namespace MyFramework
 
          // KeyChar 13 is the carriage return that Enter produces, and '\t' is 9. A key can match
          // only one of the two checks, so the separate ifs never both fire.
-         if (e.KeyChar == 13) MainForm.E3AmountTextBox.Focus();    // E2Amount
+         if (e.KeyChar == '\r') MainForm.E3AmountTextBox.Focus();    // E2Amount
          // The filter gets the original sender, not the newly focused box. Whatever it does to e
          // applies to the amount box being left.
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
@@ -34,7 +34,7 @@ namespace MyFramework
          // A0's name.
          if (e.KeyChar == '\t') MainForm.A0NameTextBox.Focus();
 
-         if (e.KeyChar == 13) MainForm.A0NameTextBox.Focus();    // E3Amount
+         if (e.KeyChar == '\r') MainForm.A0NameTextBox.Focus();    // E3Amount
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
@@ -45,28 +45,28 @@ namespace MyFramework
       private static void E0NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.E0AmountTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.E1NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.E1NameTextBox.Focus();
          MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
       }
 
       private static void E1NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.E1AmountTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.E2NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.E2NameTextBox.Focus();
          MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
       }
 
       private static void E2NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.E2AmountTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.E3NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.E3NameTextBox.Focus();
          MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
       }
 
       private static void E3NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.E3AmountTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.A0NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.A0NameTextBox.Focus();
          MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
       }
 
@@ -89,55 +89,55 @@ namespace MyFramework
       private static void B0AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B1NameTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B1AutoPayCheckBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B1AutoPayCheckBox.Focus();
       }
 
       private static void B1AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B2NameTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B2AutoPayCheckBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B2AutoPayCheckBox.Focus();
       }
 
       private static void B2AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B3NameTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B3AutoPayCheckBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B3AutoPayCheckBox.Focus();
       }
 
       private static void B3AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B4NameTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B4AutoPayCheckBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B4AutoPayCheckBox.Focus();
       }
 
       private static void B4AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B5NameTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B5AutoPayCheckBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B5AutoPayCheckBox.Focus();
       }
 
       private static void B5AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B6NameTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B6AutoPayCheckBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B6AutoPayCheckBox.Focus();
       }
 
       private static void B6AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B7NameTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B7AutoPayCheckBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B7AutoPayCheckBox.Focus();
       }
 
       private static void B7AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B8NameTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B8AutoPayCheckBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B8AutoPayCheckBox.Focus();
       }
 
       private static void B8AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B9NameTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B9AutoPayCheckBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B9AutoPayCheckBox.Focus();
       }
 
       /// <summary>
@@ -147,7 +147,7 @@ namespace MyFramework
       private static void B9AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.E0NameTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.E0NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.E0NameTextBox.Focus();
       }
 
       /// <summary>
@@ -157,7 +157,7 @@ namespace MyFramework
       private static void B0DueDayTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B0AutoPayCheckBox.Focus();
-         if (e.KeyChar == 13) MainForm.B1DueDayTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B1DueDayTextBox.Focus();
          // Due days use the plain value filter, not the money filter.
          MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
       }
@@ -165,56 +165,56 @@ namespace MyFramework
       private static void B1DueDayTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B1AutoPayCheckBox.Focus();
-         if (e.KeyChar == 13) MainForm.B2DueDayTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B2DueDayTextBox.Focus();
          MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
       }
 
       private static void B2DueDayTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B2AutoPayCheckBox.Focus();
-         if (e.KeyChar == 13) MainForm.B3DueDayTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B3DueDayTextBox.Focus();
          MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
       }
 
       private static void B3DueDayTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B3AutoPayCheckBox.Focus();
-         if (e.KeyChar == 13) MainForm.B4DueDayTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B4DueDayTextBox.Focus();
          MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
       }
 
       private static void B4DueDayTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B4AutoPayCheckBox.Focus();
-         if (e.KeyChar == 13) MainForm.B5DueDayTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B5DueDayTextBox.Focus();
          MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
       }
 
       private static void B5DueDayTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B5AutoPayCheckBox.Focus();
-         if (e.KeyChar == 13) MainForm.B6DueDayTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B6DueDayTextBox.Focus();
          MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
       }
 
       private static void B6DueDayTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B6AutoPayCheckBox.Focus();
-         if (e.KeyChar == 13) MainForm.B7DueDayTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B7DueDayTextBox.Focus();
          MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
       }
 
       private static void B7DueDayTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B7AutoPayCheckBox.Focus();
-         if (e.KeyChar == 13) MainForm.B8DueDayTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B8DueDayTextBox.Focus();
          MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
       }
 
       private static void B8DueDayTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B8AutoPayCheckBox.Focus();
-         if (e.KeyChar == 13) MainForm.B9DueDayTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B9DueDayTextBox.Focus();
          MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
       }
 
@@ -222,7 +222,7 @@ namespace MyFramework
       {
          if (e.KeyChar == '\t') MainForm.B9AutoPayCheckBox.Focus();
          // Enter from the last due day skips to the expense block rather than wrapping to B0.
-         if (e.KeyChar == 13) MainForm.E0NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.E0NameTextBox.Focus();
          MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
       }
 
@@ -233,63 +233,63 @@ namespace MyFramework
       private static void B0AmountTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B0DueDayTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B1AmountTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B1AmountTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
       private static void B1AmountTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B1DueDayTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B2AmountTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B2AmountTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
       private static void B2AmountTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B2DueDayTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B3AmountTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B3AmountTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
       private static void B3AmountTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B3DueDayTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B4AmountTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B4AmountTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
       private static void B4AmountTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B4DueDayTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B5AmountTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B5AmountTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
       private static void B5AmountTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B5DueDayTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B6AmountTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B6AmountTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
       private static void B6AmountTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B6DueDayTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B7AmountTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B7AmountTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
       private static void B7AmountTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B7DueDayTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B8AmountTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B8AmountTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
       private static void B8AmountTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B8DueDayTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B9AmountTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B9AmountTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
@@ -298,7 +298,7 @@ namespace MyFramework
          if (e.KeyChar == '\t') MainForm.B9DueDayTextBox.Focus();
          // From the bottom of the amount column, Enter continues into the expense block, the same
          // as the other B9 boxes.
-         if (e.KeyChar == 13) MainForm.E0NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.E0NameTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
@@ -308,70 +308,70 @@ namespace MyFramework
       private static void B0NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B0AmountTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B1NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B1NameTextBox.Focus();
          MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
       }
 
       private static void B1NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B1AmountTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B2NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B2NameTextBox.Focus();
          MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
       }
 
       private static void B2NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B2AmountTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B3NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B3NameTextBox.Focus();
          MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
       }
 
       private static void B3NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B3AmountTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B4NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B4NameTextBox.Focus();
          MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
       }
 
       private static void B4NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B4AmountTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B5NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B5NameTextBox.Focus();
          MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
       }
 
       private static void B5NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B5AmountTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B6NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B6NameTextBox.Focus();
          MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
       }
 
       private static void B6NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B6AmountTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B7NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B7NameTextBox.Focus();
          MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
       }
 
       private static void B7NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B7AmountTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B8NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B8NameTextBox.Focus();
          MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
       }
 
       private static void B8NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B8AmountTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B9NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B9NameTextBox.Focus();
          MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
       }
 
       private static void B9NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B9AmountTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.E0NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.E0NameTextBox.Focus();
          MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
       }
 
@@ -394,7 +394,7 @@ namespace MyFramework
       private static void L5DueDayTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L5AutoPayCheckBox.Focus();
-         if (e.KeyChar == 13) MainForm.B0NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B0NameTextBox.Focus();
          MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
       }
 
@@ -405,7 +405,7 @@ namespace MyFramework
       private static void L5AprTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.B0NameTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B0NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B0NameTextBox.Focus();
          // APR is filtered with the same money filter as the amounts, so it accepts the same
          // characters.
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
@@ -414,20 +414,20 @@ namespace MyFramework
       private static void L5AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L5AprTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B0NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B0NameTextBox.Focus();
       }
 
       private static void L5AmountTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L5DueDayTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B0NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B0NameTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
       private static void L5NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L5AmountTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B0NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B0NameTextBox.Focus();
          MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
       }
 
@@ -438,14 +438,14 @@ namespace MyFramework
       private static void L5OwedTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L5NameTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.B0NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.B0NameTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
       private static void L4DueDayTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L4AutoPayCheckBox.Focus();
-         if (e.KeyChar == 13) MainForm.L5DueDayTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L5DueDayTextBox.Focus();
          MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
       }
 
@@ -456,27 +456,27 @@ namespace MyFramework
       private static void L4AprTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L5OwedTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.L5AprTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L5AprTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
       private static void L4AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L4AprTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.L5AutoPayCheckBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L5AutoPayCheckBox.Focus();
       }
 
       private static void L4AmountTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L4DueDayTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.L5AmountTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L5AmountTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
       private static void L4NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L4AmountTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.L5NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L5NameTextBox.Focus();
          MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
       }
 
@@ -487,88 +487,88 @@ namespace MyFramework
       private static void L4OwedTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L4NameTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.L5OwedTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L5OwedTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
       private static void L3DueDayTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L3AutoPayCheckBox.Focus();
-         if (e.KeyChar == 13) MainForm.L4DueDayTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L4DueDayTextBox.Focus();
          MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
       }
 
       private static void L3AprTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L4OwedTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.L4AprTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L4AprTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
       private static void L3AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L3AprTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.L4AutoPayCheckBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L4AutoPayCheckBox.Focus();
       }
 
       private static void L3AmountTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L3DueDayTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.L4AmountTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L4AmountTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
       private static void L3NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L3AmountTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.L4NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L4NameTextBox.Focus();
          MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
       }
       private static void L3OwedTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L3NameTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.L4OwedTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L4OwedTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
       private static void L2DueDayTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L2AutoPayCheckBox.Focus();
-         if (e.KeyChar == 13) MainForm.L3DueDayTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L3DueDayTextBox.Focus();
          MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
       }
 
       private static void L2AprTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L3OwedTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.L3AprTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L3AprTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
       private static void L2AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L2AprTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.L3AutoPayCheckBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L3AutoPayCheckBox.Focus();
       }
 
       private static void L2AmountTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L2DueDayTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.L3AmountTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L3AmountTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
       private static void L2NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L2AmountTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.L3NameTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L3NameTextBox.Focus();
          MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
       }
 
       private static void L2OwedTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L2NameTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.L3OwedTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L3OwedTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
@@ -579,14 +579,14 @@ namespace MyFramework
       private static void L1DueDayTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L1AutoPayCheckBox.Focus();
-         if (e.KeyChar == 13) MainForm.L2DueDayTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L2DueDayTextBox.Focus();
          MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
       }
 
       private static void L1AprTextBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L2OwedTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.L2AprTextBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L2AprTextBox.Focus();
          MyxEvents.MoneyTextBox_KeyPress(sender, e);
       }
 
@@ -597,7 +597,7 @@ namespace MyFramework
       private static void L1AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
       {
          if (e.KeyChar == '\t') MainForm.L1AprTextBox.Focus();
-         if (e.KeyChar == 13) MainForm.L2AutoPayCheckBox.Focus();
+         if (e.KeyChar == '\r') MainForm.L2AutoPayCheckBox.Focus();
       }
    }
 }

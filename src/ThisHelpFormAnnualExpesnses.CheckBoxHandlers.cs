@@ -385,13 +385,13 @@ namespace MyFramework
 			// stays in the one-time column and drops to the next row. The two checks are not
 			// chained with else, but a key press carries a single character, so at most one of
 			// them runs. e.Handled is left unchanged.
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A1NameTextBox.Focus();
 			}
             // Enter advances one row down the same column, so repeated Enter presses walk every
             // one-time box from A0 onward.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A1OneTimeCheckBox.Focus();
             }
@@ -399,11 +399,11 @@ namespace MyFramework
 
 		private void A1OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A2NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A2OneTimeCheckBox.Focus();
             }
@@ -411,11 +411,11 @@ namespace MyFramework
 
 		private void A2OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A3NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A3OneTimeCheckBox.Focus();
             }
@@ -423,11 +423,11 @@ namespace MyFramework
 
 		private void A3OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A4NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A4OneTimeCheckBox.Focus();
             }
@@ -435,11 +435,11 @@ namespace MyFramework
 
 		private void A4OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A5NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A5OneTimeCheckBox.Focus();
             }
@@ -447,11 +447,11 @@ namespace MyFramework
 
 		private void A5OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A6NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A6OneTimeCheckBox.Focus();
             }
@@ -459,11 +459,11 @@ namespace MyFramework
 
 		private void A6OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A7NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A7OneTimeCheckBox.Focus();
             }
@@ -471,11 +471,11 @@ namespace MyFramework
 
 		private void A7OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A8NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A8OneTimeCheckBox.Focus();
             }
@@ -483,11 +483,11 @@ namespace MyFramework
 
         private void A8OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A9NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A9OneTimeCheckBox.Focus();
             }
@@ -495,11 +495,11 @@ namespace MyFramework
 
 		private void A9OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A10NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A10OneTimeCheckBox.Focus();
             }
@@ -507,11 +507,11 @@ namespace MyFramework
 
 		private void A10OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A11NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A11OneTimeCheckBox.Focus();
             }
@@ -521,11 +521,11 @@ namespace MyFramework
 		{
 			// A11 ends the A block. Tab carries over to the AA0 name box and Enter to the AA0
 			// one-time box, so focus runs through both blocks as one sequence.
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA0NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA0OneTimeCheckBox.Focus();
             }
@@ -533,11 +533,11 @@ namespace MyFramework
 
 		private void AA0OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA1NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA1OneTimeCheckBox.Focus();
             }
@@ -545,11 +545,11 @@ namespace MyFramework
 
 		private void AA1OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA2NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA2OneTimeCheckBox.Focus();
             }
@@ -557,11 +557,11 @@ namespace MyFramework
 
 		private void AA2OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA3NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA3OneTimeCheckBox.Focus();
             }
@@ -569,11 +569,11 @@ namespace MyFramework
 
 		private void AA3OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA4NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA4OneTimeCheckBox.Focus();
             }
@@ -581,11 +581,11 @@ namespace MyFramework
 
 		private void AA4OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA5NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA5OneTimeCheckBox.Focus();
             }
@@ -593,11 +593,11 @@ namespace MyFramework
 
 		private void AA5OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA6NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA6OneTimeCheckBox.Focus();
             }
@@ -605,11 +605,11 @@ namespace MyFramework
 
 		private void AA6OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA7NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA7OneTimeCheckBox.Focus();
             }
@@ -617,11 +617,11 @@ namespace MyFramework
 
 		private void AA7OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA8NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA8OneTimeCheckBox.Focus();
             }
@@ -629,11 +629,11 @@ namespace MyFramework
 
 		private void AA8OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA9NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA9OneTimeCheckBox.Focus();
             }
@@ -641,11 +641,11 @@ namespace MyFramework
 
         private void AA9OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA10NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA10OneTimeCheckBox.Focus();
             }
@@ -653,13 +653,13 @@ namespace MyFramework
 
 		private void AA10OneTimeCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				// Tab from AA10 one-time reaches AA11's name box, the last row before the close
 				// button.
 				this.AA11NameTextBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA11OneTimeCheckBox.Focus();
             }
@@ -669,11 +669,11 @@ namespace MyFramework
 		{
 			// AA11 is the final row, so Tab and Enter both lead to the close button. Moving this
 			// focus target changes where keyboard entry of the whole form ends.
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
                 this.CloseButton.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.CloseButton.Focus();
             }
@@ -685,11 +685,11 @@ namespace MyFramework
 			// From an annual box, Tab steps right to the same row's one-time box, while Enter
 			// drops to the next row's annual box. Tab keeps the user within the row, and Enter
 			// keeps the column.
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A0OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A1AnnualCheckBox.Focus();
             }
@@ -697,11 +697,11 @@ namespace MyFramework
 
 		private void A1AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A1OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A2AnnualCheckBox.Focus();
             }
@@ -709,11 +709,11 @@ namespace MyFramework
 
 		private void A2AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A2OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A3AnnualCheckBox.Focus();
             }
@@ -721,11 +721,11 @@ namespace MyFramework
 
 		private void A3AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A3OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A4AnnualCheckBox.Focus();
             }
@@ -733,11 +733,11 @@ namespace MyFramework
 
 		private void A4AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A4OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A5AnnualCheckBox.Focus();
             }
@@ -745,11 +745,11 @@ namespace MyFramework
 
 		private void A5AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A5OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A6AnnualCheckBox.Focus();
             }
@@ -757,11 +757,11 @@ namespace MyFramework
 
 		private void A6AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A6OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A7AnnualCheckBox.Focus();
             }
@@ -769,11 +769,11 @@ namespace MyFramework
 
 		private void A7AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A7OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A8AnnualCheckBox.Focus();
             }
@@ -781,11 +781,11 @@ namespace MyFramework
 
 		private void A8AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A8OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A9AnnualCheckBox.Focus();
             }
@@ -793,11 +793,11 @@ namespace MyFramework
 
 		private void A9AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A9OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A10AnnualCheckBox.Focus();
             }
@@ -805,11 +805,11 @@ namespace MyFramework
 
 		private void A10AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A10OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.A11AnnualCheckBox.Focus();
             }
@@ -817,12 +817,12 @@ namespace MyFramework
 
 		private void A11AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A11OneTimeCheckBox.Focus();
 			}
             // Enter from the last A row continues the annual column at AA0 rather than stopping.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA0AnnualCheckBox.Focus();
             }
@@ -830,11 +830,11 @@ namespace MyFramework
 
 		private void AA0AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA0OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA1AnnualCheckBox.Focus();
             }
@@ -842,11 +842,11 @@ namespace MyFramework
 
 		private void AA1AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA1OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA2AnnualCheckBox.Focus();
             }
@@ -854,11 +854,11 @@ namespace MyFramework
 
 		private void AA2AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA2OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA3AnnualCheckBox.Focus();
             }
@@ -866,11 +866,11 @@ namespace MyFramework
 
 		private void AA3AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA3OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA4AnnualCheckBox.Focus();
             }
@@ -878,11 +878,11 @@ namespace MyFramework
 
 		private void AA4AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA4OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA5AnnualCheckBox.Focus();
             }
@@ -890,11 +890,11 @@ namespace MyFramework
 
 		private void AA5AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA5OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA6AnnualCheckBox.Focus();
             }
@@ -902,11 +902,11 @@ namespace MyFramework
 
 		private void AA6AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA6OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA7AnnualCheckBox.Focus();
             }
@@ -914,11 +914,11 @@ namespace MyFramework
 
 		private void AA7AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA7OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA8AnnualCheckBox.Focus();
             }
@@ -926,11 +926,11 @@ namespace MyFramework
 
 		private void AA8AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA8OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA9AnnualCheckBox.Focus();
             }
@@ -938,11 +938,11 @@ namespace MyFramework
 
 		private void AA9AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA9OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA10AnnualCheckBox.Focus();
             }
@@ -950,11 +950,11 @@ namespace MyFramework
 
 		private void AA10AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA10OneTimeCheckBox.Focus();
 			}
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.AA11AnnualCheckBox.Focus();
             }
@@ -962,13 +962,13 @@ namespace MyFramework
 
 		private void AA11AnnualCheckBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA11OneTimeCheckBox.Focus();
 			}
             // Enter from the final annual box leaves the column for the close button. Tab still
             // goes to AA11 one-time, and from there both keys also lead to the close button.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 this.CloseButton.Focus();
             }
@@ -977,16 +977,16 @@ namespace MyFramework
 		// Text Box KeyPress Events
 		private void A0DueDayTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			// (char)9 is the tab character. Within a row, Tab steps from the due-day box to the
+			// Within a row, Tab steps from the due-day box to the
 			// row's annual box, then to its one-time box, then to the next row's name box. The key
 			// is not consumed here, so the shared check below still receives it.
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A0AnnualCheckBox.Focus();				
 			}
-			// (char)13 is the carriage return that Enter produces. Enter moves straight down the
+			// Enter moves straight down the
 			// due-day column, with A11 leading on to AA0.
-			if(e.KeyChar == (char)13)
+			if(e.KeyChar == '\r')
 			{
 				this.A1DueDayTextBox.Focus();
 			}
@@ -996,11 +996,11 @@ namespace MyFramework
 
 		private void A1DueDayTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A1AnnualCheckBox.Focus();				
 			}
-			if(e.KeyChar == (char)13)
+			if(e.KeyChar == '\r')
 			{
 				this.A2DueDayTextBox.Focus();
 			}
@@ -1010,11 +1010,11 @@ namespace MyFramework
 
 		private void A2DueDayTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A2AnnualCheckBox.Focus();				
 			}
-			if(e.KeyChar == (char)13)
+			if(e.KeyChar == '\r')
 			{
 				this.A3DueDayTextBox.Focus();
 			}
@@ -1024,11 +1024,11 @@ namespace MyFramework
 
 		private void A3DueDayTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A3AnnualCheckBox.Focus();				
 			}
-			if(e.KeyChar == (char)13)
+			if(e.KeyChar == '\r')
 			{
 				this.A4DueDayTextBox.Focus();
 			}
@@ -1038,11 +1038,11 @@ namespace MyFramework
 
 		private void A4DueDayTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A4AnnualCheckBox.Focus();				
 			}
-			if(e.KeyChar == (char)13)
+			if(e.KeyChar == '\r')
 			{
 				this.A5DueDayTextBox.Focus();
 			}
@@ -1052,11 +1052,11 @@ namespace MyFramework
 
 		private void A5DueDayTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A5AnnualCheckBox.Focus();				
 			}
-			if(e.KeyChar == (char)13)
+			if(e.KeyChar == '\r')
 			{
 				this.A6DueDayTextBox.Focus();
 			}
@@ -1066,11 +1066,11 @@ namespace MyFramework
 
 		private void A6DueDayTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A6AnnualCheckBox.Focus();				
 			}
-			if(e.KeyChar == (char)13)
+			if(e.KeyChar == '\r')
 			{
 				this.A7DueDayTextBox.Focus();
 			}
@@ -1080,11 +1080,11 @@ namespace MyFramework
 
 		private void A7DueDayTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A7AnnualCheckBox.Focus();				
 			}
-			if(e.KeyChar == (char)13)
+			if(e.KeyChar == '\r')
 			{
 				this.A8DueDayTextBox.Focus();
 			}
@@ -1094,11 +1094,11 @@ namespace MyFramework
 
 		private void A8DueDayTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A8AnnualCheckBox.Focus();				
 			}
-			if(e.KeyChar == (char)13)
+			if(e.KeyChar == '\r')
 			{
 				this.A9DueDayTextBox.Focus();
 			}
@@ -1108,11 +1108,11 @@ namespace MyFramework
 
 		private void A9DueDayTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A9AnnualCheckBox.Focus();				
 			}
-			if(e.KeyChar == (char)13)
+			if(e.KeyChar == '\r')
 			{
 				this.A10DueDayTextBox.Focus();
 			}
@@ -1122,11 +1122,11 @@ namespace MyFramework
 
 		private void A10DueDayTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.A10AnnualCheckBox.Focus();				
 			}
-			if(e.KeyChar == (char)13)
+			if(e.KeyChar == '\r')
 			{
 				this.A11DueDayTextBox.Focus();
 			}
@@ -1136,7 +1136,7 @@ namespace MyFramework
 
 		private void A11DueDayTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				// Tab keeps to the row, moving from A11's due-day box to A11's annual box rather
 				// than crossing into the AA block.
@@ -1144,7 +1144,7 @@ namespace MyFramework
 			}
 			// Enter from the A11 due-day box continues at the AA0 due-day box, keeping a single
 			// column order across both blocks.
-			if(e.KeyChar == (char)13)
+			if(e.KeyChar == '\r')
 			{
 				this.AA0DueDayTextBox.Focus();
 			}
@@ -1154,11 +1154,11 @@ namespace MyFramework
 
 		private void AA0DueDayTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA0AnnualCheckBox.Focus();				
 			}
-			if(e.KeyChar == (char)13)
+			if(e.KeyChar == '\r')
 			{
 				this.AA1DueDayTextBox.Focus();
 			}
@@ -1168,11 +1168,11 @@ namespace MyFramework
 
 		private void AA1DueDayTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA1AnnualCheckBox.Focus();				
 			}
-			if(e.KeyChar == (char)13)
+			if(e.KeyChar == '\r')
 			{
 				this.AA2DueDayTextBox.Focus();
 			}
@@ -1182,11 +1182,11 @@ namespace MyFramework
 
 		private void AA2DueDayTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA2AnnualCheckBox.Focus();				
 			}
-			if(e.KeyChar == (char)13)
+			if(e.KeyChar == '\r')
 			{
 				this.AA3DueDayTextBox.Focus();
 			}
@@ -1196,12 +1196,12 @@ namespace MyFramework
 
 		private void AA3DueDayTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)9)
+			if(e.KeyChar == '\t')
 			{
 				this.AA3AnnualCheckBox.Focus();				
 			}
 			// Enter continues the due-day column at AA4.
-			if(e.KeyChar == (char)13)
+			if(e.KeyChar == '\r')
 			{
 				this.AA4DueDayTextBox.Focus();
 			}

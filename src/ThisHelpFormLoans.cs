@@ -1142,31 +1142,31 @@ namespace MyFramework
         /// </summary>
         private void L0NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L0AmountTextBox.Focus();
+            if (e.KeyChar == '\t') L0AmountTextBox.Focus();
             // The focus change comes first, and then the shared filter gets the same key event,
             // which is what keeps the CR/LF out of the text.
-            if (e.KeyChar == 13) L1NameTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\r') L1NameTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L0OwedTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L0NameTextBox.Focus();
-            if (e.KeyChar == 13) L1OwedTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L0NameTextBox.Focus();
+            if (e.KeyChar == '\r') L1OwedTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.MoneyTextBox_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L0AmountTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L0DueDayTextBox.Focus();
-            if (e.KeyChar == 13) L1AmountTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L0DueDayTextBox.Focus();
+            if (e.KeyChar == '\r') L1AmountTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.MoneyTextBox_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L0DueDayTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L0AutoPayCheckBox.Focus();
-            if (e.KeyChar == 13) L1DueDayTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L0AutoPayCheckBox.Focus();
+            if (e.KeyChar == '\r') L1DueDayTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
         }//--------------------------------------
 
@@ -1175,8 +1175,8 @@ namespace MyFramework
         /// </summary>
         private void L0AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L0AprTextBox.Focus();
-            if (e.KeyChar == 13) L1AutoPayCheckBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L0AprTextBox.Focus();
+            if (e.KeyChar == '\r') L1AutoPayCheckBox.Focus();    // <- IGNORES CR/LF
         }//--------------------------------------
 
         /// <summary>
@@ -1184,8 +1184,8 @@ namespace MyFramework
         /// </summary>
         private void L0AprTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L1OwedTextBox.Focus();
-            if (e.KeyChar == 13) L1AprTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L1OwedTextBox.Focus();
+            if (e.KeyChar == '\r') L1AprTextBox.Focus();    // <- IGNORES CR/LF
             // The APR box goes through the money key filter. Its TextChanged and LostFocus
             // handlers, however, treat it as a percentage with a limit of 100.
             MyxEvents.MoneyTextBox_KeyPress(sender, e);
@@ -1197,42 +1197,42 @@ namespace MyFramework
 
         private void L1OwedTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L1NameTextBox.Focus();
-            if (e.KeyChar == 13) L2OwedTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L1NameTextBox.Focus();
+            if (e.KeyChar == '\r') L2OwedTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.MoneyTextBox_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L1NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L1AmountTextBox.Focus();
-            if (e.KeyChar == 13) L2NameTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L1AmountTextBox.Focus();
+            if (e.KeyChar == '\r') L2NameTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L1AmountTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L1DueDayTextBox.Focus();
-            if (e.KeyChar == 13) L2AmountTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L1DueDayTextBox.Focus();
+            if (e.KeyChar == '\r') L2AmountTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.MoneyTextBox_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L1DueDayTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L1AutoPayCheckBox.Focus();
-            if (e.KeyChar == 13) L2DueDayTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L1AutoPayCheckBox.Focus();
+            if (e.KeyChar == '\r') L2DueDayTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L1AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L1AprTextBox.Focus();
-            if (e.KeyChar == 13) L2AutoPayCheckBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L1AprTextBox.Focus();
+            if (e.KeyChar == '\r') L2AutoPayCheckBox.Focus();    // <- IGNORES CR/LF
         }//--------------------------------------
 
         private void L1AprTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L2OwedTextBox.Focus();
-            if (e.KeyChar == 13) L2AprTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L2OwedTextBox.Focus();
+            if (e.KeyChar == '\r') L2AprTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.MoneyTextBox_KeyPress(sender, e);
         }//--------------------------------------
 
@@ -1242,42 +1242,42 @@ namespace MyFramework
 
         private void L2OwedTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L2NameTextBox.Focus();
-            if (e.KeyChar == 13) L3OwedTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L2NameTextBox.Focus();
+            if (e.KeyChar == '\r') L3OwedTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.MoneyTextBox_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L2NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L2AmountTextBox.Focus();
-            if (e.KeyChar == 13) L3NameTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L2AmountTextBox.Focus();
+            if (e.KeyChar == '\r') L3NameTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L2AmountTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L2DueDayTextBox.Focus();
-            if (e.KeyChar == 13) L3AmountTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L2DueDayTextBox.Focus();
+            if (e.KeyChar == '\r') L3AmountTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.MoneyTextBox_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L2DueDayTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L2AutoPayCheckBox.Focus();
-            if (e.KeyChar == 13) L3DueDayTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L2AutoPayCheckBox.Focus();
+            if (e.KeyChar == '\r') L3DueDayTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L2AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L2AprTextBox.Focus();
-            if (e.KeyChar == 13) L3AutoPayCheckBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L2AprTextBox.Focus();
+            if (e.KeyChar == '\r') L3AutoPayCheckBox.Focus();    // <- IGNORES CR/LF
         }//--------------------------------------
 
         private void L2AprTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L3OwedTextBox.Focus();
-            if (e.KeyChar == 13) L3AprTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L3OwedTextBox.Focus();
+            if (e.KeyChar == '\r') L3AprTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.MoneyTextBox_KeyPress(sender, e);
         }//--------------------------------------
 
@@ -1287,42 +1287,42 @@ namespace MyFramework
 
         private void L3OwedTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L3NameTextBox.Focus();
-            if (e.KeyChar == 13) L4OwedTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L3NameTextBox.Focus();
+            if (e.KeyChar == '\r') L4OwedTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.MoneyTextBox_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L3NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L3AmountTextBox.Focus();
-            if (e.KeyChar == 13) L4NameTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L3AmountTextBox.Focus();
+            if (e.KeyChar == '\r') L4NameTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L3AmountTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L3DueDayTextBox.Focus();
-            if (e.KeyChar == 13) L4AmountTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L3DueDayTextBox.Focus();
+            if (e.KeyChar == '\r') L4AmountTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.MoneyTextBox_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L3DueDayTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L3AutoPayCheckBox.Focus();
-            if (e.KeyChar == 13) L4DueDayTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L3AutoPayCheckBox.Focus();
+            if (e.KeyChar == '\r') L4DueDayTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L3AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L3AprTextBox.Focus();
-            if (e.KeyChar == 13) L4AutoPayCheckBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L3AprTextBox.Focus();
+            if (e.KeyChar == '\r') L4AutoPayCheckBox.Focus();    // <- IGNORES CR/LF
         }//--------------------------------------
 
         private void L3AprTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L4OwedTextBox.Focus();
-            if (e.KeyChar == 13) L4AprTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L4OwedTextBox.Focus();
+            if (e.KeyChar == '\r') L4AprTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.MoneyTextBox_KeyPress(sender, e);
         }//--------------------------------------
 
@@ -1332,42 +1332,42 @@ namespace MyFramework
 
         private void L4OwedTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L4NameTextBox.Focus();
-            if (e.KeyChar == 13) L5OwedTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L4NameTextBox.Focus();
+            if (e.KeyChar == '\r') L5OwedTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.MoneyTextBox_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L4NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L4AmountTextBox.Focus();
-            if (e.KeyChar == 13) L5NameTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L4AmountTextBox.Focus();
+            if (e.KeyChar == '\r') L5NameTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L4AmountTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L4DueDayTextBox.Focus();
-            if (e.KeyChar == 13) L5AmountTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L4DueDayTextBox.Focus();
+            if (e.KeyChar == '\r') L5AmountTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.MoneyTextBox_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L4DueDayTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L4AutoPayCheckBox.Focus();
-            if (e.KeyChar == 13) L5DueDayTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L4AutoPayCheckBox.Focus();
+            if (e.KeyChar == '\r') L5DueDayTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L4AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L4AprTextBox.Focus();
-            if (e.KeyChar == 13) L5AutoPayCheckBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L4AprTextBox.Focus();
+            if (e.KeyChar == '\r') L5AutoPayCheckBox.Focus();    // <- IGNORES CR/LF
         }//--------------------------------------
 
         private void L4AprTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L5OwedTextBox.Focus();
-            if (e.KeyChar == 13) L5AprTextBox.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L5OwedTextBox.Focus();
+            if (e.KeyChar == '\r') L5AprTextBox.Focus();    // <- IGNORES CR/LF
             MyxEvents.MoneyTextBox_KeyPress(sender, e);
         }//--------------------------------------
 
@@ -1381,42 +1381,42 @@ namespace MyFramework
         /// </summary>
         private void L5OwedTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L5NameTextBox.Focus();
-            if (e.KeyChar == 13) CloseButton.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L5NameTextBox.Focus();
+            if (e.KeyChar == '\r') CloseButton.Focus();    // <- IGNORES CR/LF
             MyxEvents.MoneyTextBox_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L5NameTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L5AmountTextBox.Focus();
-            if (e.KeyChar == 13) CloseButton.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L5AmountTextBox.Focus();
+            if (e.KeyChar == '\r') CloseButton.Focus();    // <- IGNORES CR/LF
             MyxEvents.TextBox_Text_1Line_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L5AmountTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L5DueDayTextBox.Focus();
-            if (e.KeyChar == 13) CloseButton.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L5DueDayTextBox.Focus();
+            if (e.KeyChar == '\r') CloseButton.Focus();    // <- IGNORES CR/LF
             MyxEvents.MoneyTextBox_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L5DueDayTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L5AutoPayCheckBox.Focus();
-            if (e.KeyChar == 13) CloseButton.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L5AutoPayCheckBox.Focus();
+            if (e.KeyChar == '\r') CloseButton.Focus();    // <- IGNORES CR/LF
             MyxEvents.SimpleTextBoxValue_KeyPress(sender, e);
         }//--------------------------------------
 
         private void L5AutoPayCheckBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) L5AprTextBox.Focus();
-            if (e.KeyChar == 13) CloseButton.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') L5AprTextBox.Focus();
+            if (e.KeyChar == '\r') CloseButton.Focus();    // <- IGNORES CR/LF
         }//--------------------------------------
 
         private void L5AprTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 9) CloseButton.Focus();
-            if (e.KeyChar == 13) CloseButton.Focus();    // <- IGNORES CR/LF
+            if (e.KeyChar == '\t') CloseButton.Focus();
+            if (e.KeyChar == '\r') CloseButton.Focus();    // <- IGNORES CR/LF
             MyxEvents.MoneyTextBox_KeyPress(sender, e);
         }//--------------------------------------
 
