@@ -6,10 +6,6 @@ namespace MyFramework
 internal partial class ThisFormEvents
 {
   /// <summary>
-  /// Every handler here dereferences this field, so it must hold the live form before any of these
-  /// events can fire. If it is null, the first click or keypress throws NullReferenceException.
-  /// </summary>
-  /// <summary>
   /// Keeps the row's two boxes opposite: the annual box always ends up as the inverse of the
   /// one-time box. Checking AA0 one-time sets AA0 annual to false, which raises the annual handler.
   /// That handler then sets one-time to true, which it already is. A CheckBox raises CheckedChanged

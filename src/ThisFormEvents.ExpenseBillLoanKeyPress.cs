@@ -5,11 +5,6 @@ namespace MyFramework
    internal partial class ThisFormEvents
    {
       /// <summary>
-      /// Every handler below dereferences this field without a null check, so it must be assigned
-      /// before any of these handlers can fire.
-      /// </summary>
-
-      /// <summary>
       /// Tab moves along a row (name, then amount), and Enter moves down the amount column. The
       /// expense rows have no due day or auto-pay fields, so E2's Tab skips straight to E3's name.
       /// </summary>
