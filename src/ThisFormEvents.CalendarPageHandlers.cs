@@ -56,7 +56,7 @@ namespace MyFramework
                                 ThisDataObjects.MyAnnualExpenses1[Prev].Name = ThisDataObjects.MyAnnualExpenses1_Stored.Name;
                                 ThisDataObjects.MyAnnualExpenses1[Prev].AmountDue = ThisDataObjects.MyAnnualExpenses1_Stored.AmountDue;
                                 // The text boxes are read at Index while the data is written at
-                                // Index - 1, so the form rows sit one position ahead of the data
+                                // Prev, so the form rows sit one position ahead of the data
                                 // rows. Keep that offset if either list is reordered.
                                 ThisFormObjects.AnnualExpense1Amount[Index].Text = MyxEvents.MoneyTextBox_ConvertToMoney(ThisDataObjects.MyAnnualExpenses1[Prev].AmountDue);
                                 ThisFormObjects.AnnualExpense1Name[Index].Text = ThisDataObjects.MyAnnualExpenses1[Prev].Name;
@@ -78,7 +78,7 @@ namespace MyFramework
                             //maybe restore checkbox value
                             if (MonthChange && ThisDataObjects.MyAnnualExpenses2_Stored.OneTimeCycle)
                             {
-                                // Same Index - 1 placement as the first annual list; the form
+                                // Same Prev placement as the first annual list; the form
                                 // boxes are again filled at Index.
                                 int Prev = (Index + 11) % 12;
                                 ThisDataObjects.MyAnnualExpenses2[Prev].OneTimeCycle = ThisDataObjects.MyAnnualExpenses2_Stored.OneTimeCycle;
