@@ -1624,7 +1624,7 @@ namespace MyFramework
 						ThisDataObjects.BiMonthlyLastPayCheck.Day = ThisDataObjects.BiMonthlyPayCheck2.Value;
 						ThisFormEvents.ShiftCalendarForwardEvent(false);
 					}
-					else if (ThisDataObjects.BiMonthlyLastPayCheck.Day == ThisDataObjects.BiMonthlyPayCheck2.Value & ThisDataObjects.CalendarDate.Day >= ThisDataObjects.BiMonthlyPayCheck1.Value & ThisDataObjects.CalendarDate.Day < ThisDataObjects.BiMonthlyPayCheck2.Value & ThisDataObjects.CalendarDate.Month > ThisDataObjects.BiMonthlyLastPayCheck.Month & ! ThisFormEvents.ShiftTrigger & ! ThisFormEvents.ShiftBackTrigger)
+					else if (ThisDataObjects.BiMonthlyLastPayCheck.Day == ThisDataObjects.BiMonthlyPayCheck2.Value & ThisDataObjects.CalendarDate.Day >= ThisDataObjects.BiMonthlyPayCheck1.Value & ThisDataObjects.CalendarDate.Day < ThisDataObjects.BiMonthlyPayCheck2.Value & ThisDataObjects.CalendarDate.Year * 12 + ThisDataObjects.CalendarDate.Month > ThisDataObjects.BiMonthlyLastPayCheck.Year * 12 + ThisDataObjects.BiMonthlyLastPayCheck.Month & ! ThisFormEvents.ShiftTrigger & ! ThisFormEvents.ShiftBackTrigger)
 					{
 						// Update CurrentPayPeriod_Stored to Last_Stored
 						ThisDataObjects.CurrentPayPeriod_Stored.Value = ThisDataObjects.BiMonthlyLastPayCheck.Value;
@@ -1632,6 +1632,7 @@ namespace MyFramework
 						// Update LastPaycheck To Icrease By One Pay Cycle
 						ThisDataObjects.BiMonthlyLastPayCheck.Day = ThisDataObjects.BiMonthlyPayCheck1.Value;
 						ThisDataObjects.BiMonthlyLastPayCheck.Month = ThisDataObjects.CalendarDate.Month;
+						ThisDataObjects.BiMonthlyLastPayCheck.Year = ThisDataObjects.CalendarDate.Year;
 						ThisFormEvents.ShiftCalendarForwardEvent(true);
 					}
 					// Backward Recalculation
@@ -1644,7 +1645,7 @@ namespace MyFramework
 						ThisDataObjects.BiMonthlyLastPayCheck.Day = ThisDataObjects.BiMonthlyPayCheck2.Value;
 						ThisDataObjects.BiMonthlyLastPayCheck.Month -= 1;
 					}
-					else if (ThisDataObjects.BiMonthlyLastPayCheck.Day == ThisDataObjects.BiMonthlyPayCheck1.Value & ThisDataObjects.CalendarDate.Day >= ThisDataObjects.BiMonthlyPayCheck2.Value & ThisDataObjects.CalendarDate.Month < ThisDataObjects.BiMonthlyLastPayCheck.Month & ! ThisFormEvents.ShiftTrigger & ! ThisFormEvents.ShiftBackTrigger)
+					else if (ThisDataObjects.BiMonthlyLastPayCheck.Day == ThisDataObjects.BiMonthlyPayCheck1.Value & ThisDataObjects.CalendarDate.Day >= ThisDataObjects.BiMonthlyPayCheck2.Value & ThisDataObjects.CalendarDate.Year * 12 + ThisDataObjects.CalendarDate.Month < ThisDataObjects.BiMonthlyLastPayCheck.Year * 12 + ThisDataObjects.BiMonthlyLastPayCheck.Month & ! ThisFormEvents.ShiftTrigger & ! ThisFormEvents.ShiftBackTrigger)
 					{
 						// Update Calendar
 						ThisFormEvents.ShiftCalendarBackEvent(true);
@@ -1676,7 +1677,7 @@ namespace MyFramework
 					// time toward the calendar date.
 					if (! ThisFormEvents.ShiftTrigger & ! ThisFormEvents.ShiftBackTrigger)
 					{
-						if (ThisDataObjects.CalendarDate.Month > ThisDataObjects.BiMonthlyLastPayCheck.Month)
+						if (ThisDataObjects.CalendarDate.Year * 12 + ThisDataObjects.CalendarDate.Month > ThisDataObjects.BiMonthlyLastPayCheck.Year * 12 + ThisDataObjects.BiMonthlyLastPayCheck.Month)
 						{
 							if (ThisDataObjects.CalendarDate.Day >= ThisDataObjects.BiMonthlyLastPayCheck.Day)
 							{
@@ -1685,10 +1686,11 @@ namespace MyFramework
 								
 								// Update LastPaycheck To Icrease By One Pay Cycle
 								ThisDataObjects.BiMonthlyLastPayCheck.Month = ThisDataObjects.CalendarDate.Month;
+								ThisDataObjects.BiMonthlyLastPayCheck.Year = ThisDataObjects.CalendarDate.Year;
 								ThisFormEvents.ShiftCalendarForwardEvent(true);
 							}
 						}
-						else if (ThisDataObjects.CalendarDate.Month < ThisDataObjects.BiMonthlyLastPayCheck.Month)
+						else if (ThisDataObjects.CalendarDate.Year * 12 + ThisDataObjects.CalendarDate.Month < ThisDataObjects.BiMonthlyLastPayCheck.Year * 12 + ThisDataObjects.BiMonthlyLastPayCheck.Month)
 						{
 							// Update Calendar
 							ThisFormEvents.ShiftCalendarBackEvent(true);

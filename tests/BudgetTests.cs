@@ -369,6 +369,36 @@ namespace MyFramework.Tests
 		}
 
 		[Fact]
+		public void CalendarDateAcrossTheNewYearMovesTheLastMonthlyPaycheckTheRightWay()
+		{
+			using (Harness Test = new Harness())
+			{
+				Test.Run(() =>
+				{
+					Test.Start();
+					ThisDataObjects.BiWeeklyPayCycle.Enabled = false;
+					ThisDataObjects.BiMonthlyPayCycle.Enabled = true;
+					// The last paycheck once the calendar date has moved from one to the other.
+					Func<int, int, string, string, string> LastPay = (First, Second, Last, Calendar) =>
+					{
+						ThisDataObjects.BiMonthlyPayCheck1.Value = First;
+						ThisDataObjects.BiMonthlyPayCheck2.Value = Second;
+						ThisDataObjects.BiMonthlyLastPayCheck.Label = Last;
+						ThisDataObjects.CalendarDate.Label = Calendar;
+						ThisWorkObjects.UpdateDataMonths(1);
+						return ThisDataObjects.BiMonthlyLastPayCheck.Label;
+					};
+					// Twice a month on the 5th and the 20th, forward into January and back into December.
+					Assert.Equal("1/5/2027", LastPay(5, 20, "12/20/2026", "1/6/2027"));
+					Assert.Equal("12/20/2026", LastPay(5, 20, "1/5/2027", "12/25/2026"));
+					// One pay day a month, the 15th.
+					Assert.Equal("1/15/2027", LastPay(15, 15, "12/15/2026", "1/16/2027"));
+					Assert.Equal("12/15/2026", LastPay(15, 15, "1/15/2027", "12/20/2026"));
+				});
+			}
+		}
+
+		[Fact]
 		public void CalendarDatesFollowTheRealCalendar()
 		{
 			using (Harness Test = new Harness())
